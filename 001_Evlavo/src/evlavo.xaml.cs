@@ -10,7 +10,7 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Threading;
 
 using OutlineTextControl;
-using Evlavo.WpfApplication1.ServiceReference1;
+using WpfApplication1.ServiceReference1;
 
 
 using System.Windows.Media.Effects;

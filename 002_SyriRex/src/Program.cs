@@ -1,0 +1,46 @@
+using System;
+using System.Configuration;
+using SyriRex.App_Code;
+using SyriRex.PatteGame;
+
+namespace SyriRex
+{
+    /// <summary>
+    /// Starts the terminal: the session comes from the program's settings (app.config), then the
+    /// agent report runs, or the Patti game with the argument "patti".
+    /// </summary>
+    static class Program
+    {
+        [STAThread]
+        static void Main(string[] args)
+        {
+            ClassSession.Designation = ConfigurationManager.AppSettings["Designation"];
+            ClassSession.Uname = ConfigurationManager.AppSettings["Uname"];
+            ClassSession.SessionId = ConfigurationManager.AppSettings["SessionId"];
+            ClassSession.Printer = ConfigurationManager.AppSettings["Printer"];
+
+            if (args.Length > 0 && args[0] == "patti")
+            {
+                frm_Patti game = new frm_Patti();
+                ServiceReference1.Service1Client objService = new ServiceReference1.Service1Client();
+                try
+                {
+                    game.balpoint = Convert.ToDouble(objService.GetAmount(ClassSession.Designation));
+                }
+                catch (Exception)
+                {
+                }
+                finally
+                {
+                    objService.Close();
+                }
+                new System.Windows.Application().Run(game);
+            }
+            else
+            {
+                System.Windows.Forms.Application.EnableVisualStyles();
+                System.Windows.Forms.Application.Run(new AgentReport());
+            }
+        }
+    }
+}
