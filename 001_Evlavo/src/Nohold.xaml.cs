@@ -109,6 +109,7 @@ namespace Evlavo
 		public Nohold()
 		{
 			InitializeComponent();
+			parentCanvas = LayoutRoot;
 		}
 
 		/// <summary>

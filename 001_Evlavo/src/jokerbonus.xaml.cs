@@ -8,7 +8,6 @@ using System.Windows.Media.Animation;
 using System.Windows.Resources;
 using System.Windows.Media.Imaging;
 using System.Windows.Threading;
-using Evlavo.Controller;
 using Evlavo.Models;
 using Evlavo;
 namespace Evlavo {

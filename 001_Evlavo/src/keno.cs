@@ -9,12 +9,8 @@ using System.Windows.Media.Imaging;
 using System.Windows.Shapes;
 using System.Threading;
 using System.Data.SqlClient;
-using Evlavo.Controllers;
 using Evlavo.Models;
-using Evlavo.ViewModels;
 using Evlavo.App_Code;
-using Engine;
-using Evlavo.App_Code.BusinessModel;
 
 namespace Evlavo
 {
