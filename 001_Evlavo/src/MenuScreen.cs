@@ -90,12 +90,13 @@ namespace Evlavo
             _tratable.Columns.Add(new DataColumn("Type"));
             _tratable.Columns.Add(new DataColumn("PontTransferId"));
 
-            for (int cnt = 0; cnt < Convert.ToInt32(13) ; cnt++)
+            for (int cnt = 0; cnt < GameArr.Length ; cnt++)
              GamelistBox.Items.Add(GameArr[cnt].ToString());
 
 
             blink_menumsgcnt = 0;
             blink_menumsgflag = false;
+            frmTriplefun.MenuForm = this;
         }
         protected override void OnClosed(EventArgs e)
         {
@@ -490,12 +491,13 @@ namespace Evlavo
             int cntr=0;
             do
             {
-                if (GetBalance() != "ERROR") flg = true; 
+                strmsg = GetBalance();
+                if (strmsg != "ERROR") flg = true; 
                 cntr++;
                 if (cntr >= 3) flg =true;  
             } while (flg == false);
             
-            if (cntr == 3) {
+            if (strmsg == "ERROR") {
                 menumsg.Text = "Could Not Connect To Server"; 
                 timer_menumsg.Start(); }
         }
