@@ -590,6 +590,7 @@ namespace Evlavo
         {
 
             pointtrfer gmwindow = new pointtrfer();
+            gmwindow.MenuForm = this;
 
             gmwindow.ShowDialog();
             gmwindow.Focus();
