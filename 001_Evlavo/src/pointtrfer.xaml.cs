@@ -344,7 +344,7 @@ namespace Evlavo
                     }
                     else
                     {
-                        this.Ptrmsg.Text = str;
+                        this.resultptr = str;
                     }
 
                 }
