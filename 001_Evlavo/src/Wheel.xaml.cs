@@ -3,11 +3,9 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Shapes;
-using ProdSecurity;
 using System.Windows.Threading;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
-using Evlavo.Properties;
 
 namespace Evlavo
 {

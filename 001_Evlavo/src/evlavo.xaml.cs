@@ -9,12 +9,10 @@ using System.Windows.Media.Imaging;
 using System.Windows.Controls.Primitives;
 using System.Windows.Threading;
 
-using OutlineTextControl;
 using WpfApplication1.ServiceReference1;
 
 
 using System.Windows.Media.Effects;
-using Evlavo.WpfApplication1;
 using Evlavo.App_Code;
 
 namespace Evlavo

@@ -6,11 +6,8 @@ using System.Windows.Media;
 using System.Windows.Media.Animation;
 using System.Windows.Media.Imaging;
 using System.Windows.Shell;
-using EvlavoClient.RouletteIcon;
-using NotificationTest;
 using System.Net.Sockets;
 using System.Timers;
-using MASTSocket;
 
 namespace Evlavo
 {
