@@ -651,18 +651,18 @@ namespace Evlavo
             string msg = string.Empty;
             int retryCount = 0;
 
-            Service1Client client = new Service1Client();
-
-            // The condition is checked only after the body, and retryCount is never negative, so
-            // the body runs once per call. retryCount only counts a failed attempt.
+            // A failed attempt is retried, up to four attempts in all; retryCount only counts a
+            // failed attempt, and a reply ends the loop.
             do
             {
+                Service1Client client = new Service1Client();
                 try
                 {                   
                     // The session designation and SingleRulute are sent as one record.
                     // SingleRulute must already be built by CreateBetData before this runs, which
                     // funBetOk ensures.
                     msg = client.RueluteSubmitRecord(ClassSession.Designation, SingleRulute);
+                    break;
                 }
                 catch (Exception ex)
                 {
@@ -673,11 +673,11 @@ namespace Evlavo
                 }                             
                 finally
                 {                    
-                    // The client is closed in every case, success or failure, so a new attempt
-                    // would need a new Service1Client.
+                    // The client is closed in every case, success or failure, so each attempt
+                    // makes a new Service1Client.
                     client.Close();
                 }
-            } while (retryCount < 0);
+            } while (retryCount <= 3);
 
             // This raises bd on the worker thread, not the UI thread. Handlers that touch controls
             // must marshal back through the Dispatcher.

@@ -886,14 +886,14 @@ namespace Evlavo
 
             string m_Result = string.Empty;
             int count = 0;
-            Service1Client robo = new Service1Client();
 
             // The loop makes at most four service calls: an exception increments count, and
             // continue retries while count is 1, 2 or 3, so the fourth failure falls through to
             // break with m_Result still "ERROR".
             do
             {
-
+                // A new client on each pass: the finally block closes the previous one.
+                Service1Client robo = new Service1Client();
                 try
                 {
 

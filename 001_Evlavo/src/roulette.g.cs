@@ -1283,7 +1283,7 @@ namespace Evlavo {
             } else if ((Pos.X >= 818 && Pos.X <= 849) && (Pos.Y >= 670 && Pos.Y <= 688) && (betval[158] == 0)) {
                 this.myStackMenu.Visibility = System.Windows.Visibility.Visible;
                 this.txtinputbet.Visibility = System.Windows.Visibility.Visible;
-                this.myStackMenu.Margin = new System.Windows.Thickness(808, 670, 0, 0);
+                this.myStackMenu.Margin = new System.Windows.Thickness(818, 670, 0, 0);
                 flagTextBetInput = true;
                 flagBetInput[158] = true;
                 txtinputbet.Focus();

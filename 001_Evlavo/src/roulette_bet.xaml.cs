@@ -67,9 +67,9 @@ namespace Evlavo {
                 e.Handled = false;
 
             // KeyDown fires before the key reaches the text, so with four digits already present a
-            // fifth is blocked; together with KeyUp capping at MaxBet this keeps the stake within
-            // four digits.
-            if (txtinputbet.Text.Length > 3)
+            // fifth digit is blocked (Back and Enter still pass); together with KeyUp capping at
+            // MaxBet this keeps the stake within four digits.
+            if (txtinputbet.Text.Length > 3 && !e.Handled && e.Key != System.Windows.Input.Key.Back)
             {
                 e.Handled = true;
                 txtMessage.Text ="Max Bet Limit Over" ;
