@@ -141,7 +141,7 @@ namespace Evlavo
                 Txt131, Txt132, Txt133, Txt134, Txt135, Txt136, Txt137, Txt138, Txt139, Txt140,
                 Txt141, Txt142, Txt143, Txt144, Txt145, Txt146, Txt147, Txt148, Txt149, Txt150,
                 Txt151, Txt152, Txt153, Txt154, Txt155, Txt156, Txt157, Txt158, Txt159 };
-            // 0 to 36, 00, then the outside glows in the order of their OutlineImageGlow files (FunImgaeLoad)
+            // 0 to 36, 00 (37), then the outside glows in the order of their OutsideImageGlow files (FunImgaeLoad)
             imgbetbtnglow = new Image[] {
                 betbtnglow0, betbtnglow1, betbtnglow2, betbtnglow3, betbtnglow4, betbtnglow5, betbtnglow6,
                 betbtnglow7, betbtnglow8, betbtnglow9, betbtnglow10, betbtnglow11, betbtnglow12, betbtnglow13,
