@@ -227,9 +227,17 @@ namespace Evlavo
             txtMessage.Foreground = new SolidColorBrush(Color.FromArgb(250, 23, 225, 23));
         }
 
-        // The draw went by while the win was being taken (state GO): no bet stands, the next round opens.
+        // The draw went by without this table (state GO): no bet stands, the next round opens.
         private void funGameOver()
         {
+            for (int i = 0; i < 159; i++)
+            {
+                betval[i] = 0;
+                imgbet[i].Visibility = Visibility.Hidden;
+                txtbet[i].Text = "";
+            }
+            totalbet = 0;
+            txttotalbet.Text = Convert.ToString(totalbet);
             flagBetOk = false;
             funFirstGame();
         }
@@ -315,8 +323,8 @@ namespace Evlavo
                 }
                 else
                 {
-                    // No number yet: ask again.
-                    funGetDrawNo();
+                    // No number for this round: the clock and the state are read again.
+                    GetRouletLastStatus();
                 }
             }
         }
