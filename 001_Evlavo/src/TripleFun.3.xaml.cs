@@ -5,13 +5,11 @@ using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using System.ServiceModel;
-using Evlavo.Utilities;
 using Evlavo.App_Code;
 using System.Windows.Threading;
 using System.Threading;
 using System.Windows.Media.Effects;
 using Evlavo.Models;
-using Evlavo.Badaga;
 using WpfApplication1.ServiceReference1;
 namespace Evlavo
 {
@@ -35,7 +33,7 @@ namespace Evlavo
             int i, j;
             for (i = 0; i < MAX_TRIPPLE_BET; i++)
             {
-                for (j = 0; j < MAX_SINGLE_BET; j++)
+                for (j = 0; j < 10; j++)
                 {
                     // Clears all cells first, so an empty tab shows no leftover values from the
                     // previous tab.
@@ -51,7 +49,7 @@ namespace Evlavo
                 case 0:
                     for (i = 0; i < MAX_TRIPPLE_BET; i++)
                     {
-                        for (j = 0; j < MAX_SINGLE_BET; j++)
+                        for (j = 0; j < 10; j++)
                         {
                             if (TripleBet_0[i, j] > 0)
                             {
@@ -77,7 +75,7 @@ namespace Evlavo
                 case 1:
                     for (i = 0; i < MAX_TRIPPLE_BET; i++)
                     {
-                        for (j = 0; j < MAX_SINGLE_BET; j++)
+                        for (j = 0; j < 10; j++)
                         {
                             if (TripleBet_1[i, j] > 0)
                             {
@@ -100,7 +98,7 @@ namespace Evlavo
                 case 2:
                     for (i = 0; i < MAX_TRIPPLE_BET; i++)
                     {
-                        for (j = 0; j < MAX_SINGLE_BET; j++)
+                        for (j = 0; j < 10; j++)
                         {
                             if (TripleBet_2[i, j] > 0)
                             {
@@ -122,7 +120,7 @@ namespace Evlavo
                 case 3:
                     for (i = 0; i < MAX_TRIPPLE_BET; i++)
                     {
-                        for (j = 0; j < MAX_SINGLE_BET; j++)
+                        for (j = 0; j < 10; j++)
                         {
                             if (TripleBet_3[i, j] > 0)
                             {
@@ -145,7 +143,7 @@ namespace Evlavo
                 case 4:
                     for (i = 0; i < MAX_TRIPPLE_BET; i++)
                     {
-                        for (j = 0; j < MAX_SINGLE_BET; j++)
+                        for (j = 0; j < 10; j++)
                         {
                             if (TripleBet_4[i, j] > 0)
                             {
@@ -168,7 +166,7 @@ namespace Evlavo
                 case 5:
                     for (i = 0; i < MAX_TRIPPLE_BET; i++)
                     {
-                        for (j = 0; j < MAX_SINGLE_BET; j++)
+                        for (j = 0; j < 10; j++)
                         {
                             if (TripleBet_5[i, j] > 0)
                             {
@@ -190,7 +188,7 @@ namespace Evlavo
                 case 6:
                     for (i = 0; i < MAX_TRIPPLE_BET; i++)
                     {
-                        for (j = 0; j < MAX_SINGLE_BET; j++)
+                        for (j = 0; j < 10; j++)
                         {
                             if (TripleBet_6[i, j] > 0)
                             {
@@ -212,7 +210,7 @@ namespace Evlavo
                 case 7:
                     for (i = 0; i < MAX_TRIPPLE_BET; i++)
                     {
-                        for (j = 0; j < MAX_SINGLE_BET; j++)
+                        for (j = 0; j < 10; j++)
                         {
                             if (TripleBet_7[i, j] > 0)
                             {
@@ -235,7 +233,7 @@ namespace Evlavo
                 case 8:
                     for (i = 0; i < MAX_TRIPPLE_BET; i++)
                     {
-                        for (j = 0; j < MAX_SINGLE_BET; j++)
+                        for (j = 0; j < 10; j++)
                         {
                             if (TripleBet_8[i, j] > 0)
                             {
@@ -257,7 +255,7 @@ namespace Evlavo
                 case 9:
                     for (i = 0; i < MAX_TRIPPLE_BET; i++)
                     {
-                        for (j = 0; j < MAX_SINGLE_BET; j++)
+                        for (j = 0; j < 10; j++)
                         {
                             if (TripleBet_9[i, j] > 0)
                             {
@@ -286,7 +284,7 @@ namespace Evlavo
         {
             int i, j;
 
-            for (i = 0; i < MAX_SINGLE_BET; i++)
+            for (i = 0; i < 10; i++)
             {
                 if (SingleBet[i] == 0)
                 {
@@ -308,9 +306,9 @@ namespace Evlavo
             }
             ImgAllBet.Visibility = Visibility.Hidden;
             btnExitGlow.Visibility = Visibility.Hidden;
-            for (i = 0; i < MAX_SINGLE_BET; i++)
+            for (i = 0; i < 10; i++)
             {
-                for (j = 0; j < MAX_SINGLE_BET; j++)
+                for (j = 0; j < 10; j++)
                 {
                     if (DoubleBet[i, j] == 0)
                     {
@@ -341,16 +339,16 @@ namespace Evlavo
         private void RefreshRowColumnImage()
         {
             ImgAllBet.Visibility = Visibility.Hidden;
-            for (int i = 0; i < MAX_SINGLE_BET; i++)
+            for (int i = 0; i < 10; i++)
             {
                 imgTripleRowBet[i].Visibility = Visibility.Hidden;
                 imgTripleColumnBet[i].Visibility = Visibility.Hidden;
                 imgDoubleRowBet[i].Visibility = Visibility.Hidden;
                 imgDoubleColumnBet[i].Visibility = Visibility.Hidden;
             }
-            for (int i = 0; i < MAX_SINGLE_BET; i++)
+            for (int i = 0; i < 10; i++)
             {
-                for (int j = 0; j < MAX_SINGLE_BET; j++)
+                for (int j = 0; j < 10; j++)
                 {
                     if (DoubleBet[i, j] == 0)
                         txtDBet[i, j].Visibility = Visibility.Hidden;
@@ -361,7 +359,7 @@ namespace Evlavo
         }
         private void RemoveLineBorder()
         {
-            for (int i = 0; i < MAX_SINGLE_BET; i++)
+            for (int i = 0; i < 10; i++)
                 imgTripleBetTab[i].Visibility = Visibility.Hidden;
             imgTabGlowLine1.Visibility = Visibility.Hidden;
             imgTabGlowLine2.Visibility = Visibility.Hidden;

@@ -4,8 +4,6 @@ using System;
 using System.Windows;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
-using Evlavo.MyControl;
-using Evlavo.Services;
 namespace Evlavo
 {
     public partial class TripleFun : Window
@@ -39,8 +37,8 @@ namespace Evlavo
                     {
                         string[] ar = new string[3];
                         string[] ss = recieveMsg.Split(',');
-                        if (ss[0] == "1000")
-                            ss[0] = "000";
+                        if (ss[1] == "1000")
+                            ss[1] = "000";
 
                         // The second field holds the three winning digits in order: triple wheel,
                         // double wheel, single wheel. A value shorter than three characters

@@ -4,10 +4,7 @@ using System.Windows.Controls;
 using System.Windows.Media.Animation;
 using System.Windows.Media.Effects;
 using System.Windows.Threading;
-using EVLAVO.BetProject.Model.Application.Classes;
-using EVLAVO.BetService.Core;
 using System.Runtime.Remoting;
-using EVLAVO.Common;
 
 
 namespace Evlavo
