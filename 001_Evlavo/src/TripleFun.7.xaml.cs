@@ -71,6 +71,7 @@ namespace Evlavo
                 strlat = client.Get_A_T_ON(ClassSession.Designation + ",3").ToString().Split(',');
                 if (strlat.Length == 7)
                 {
+                    // No reply carries a stamp or a minimum bet for this game, so those stay.
                     GetBalancePt(stampId + "," + strlat[1] + "," + MIN_BET);
                     DisplayLastData();
                     DisplayLastWheelPos();

@@ -801,8 +801,8 @@ namespace Evlavo {
                     this.UpdateTripleBetData();
                     break;
                 case 4:
-                    // Position 4 is set by no mouse-down handler in this code. It is listed here
-                    // so the all-numbers area can be dispatched.
+                    // Position 4 is set by the window's MouseLeftButtonDown for a press on the
+                    // all-numbers area.
                     this.UpdateTripleAllBetData();
                     break;
                 case 21:

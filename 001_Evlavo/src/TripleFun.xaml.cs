@@ -156,7 +156,8 @@ namespace Evlavo
         double g_dMinCreditPoints;
         private const int MAX_TRIPPLE_BET = 10;
         int no_of_round1, no_of_round2, no_of_round3;
-        double speed_of_wheel1, speed_of_wheel2, speed_of_wheel3;
+        // Storyboard speed ratios must stay above 0; StartGameFunction also starts them at 2.
+        double speed_of_wheel1 = 2, speed_of_wheel2 = 2, speed_of_wheel3 = 2;
         System.TimeSpan t;
         int roundcount, roundcount1;
 
