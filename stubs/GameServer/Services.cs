@@ -72,13 +72,13 @@ namespace GameServer
             return "1";
         }, "Could Not Transfer");
 
-        // "D,2": roulette "<round>,<seconds left>,<last five 0..36 or 00>"; "D,3": TripleFun
-        // "<round>,<credit of D>,<last five results>"
+        // "D,2": roulette "<round>,<seconds left>,<last five 0..36 or 00, newest last>"; "D,3": TripleFun
+        // "<round>,<credit of D>,<last five results, newest first>" (its wheels turn to field 2)
         public string Get_A_T_ON(string values) => Store.Run(() =>
         {
             string[] p = values.Split(',');
             if (p[1] == "2") return Store.Round + "," + Store.SecondsLeft + "," + Store.LastFive(Store.Roulette);
-            if (p[1] == "3") return Store.Round + "," + Store.Money(Store.ByDesignation(p[0]).Balance) + "," + Store.LastFive(Store.TripleFun);
+            if (p[1] == "3") return Store.Round + "," + Store.Money(Store.ByDesignation(p[0]).Balance) + "," + string.Join(",", Store.LastFive(Store.TripleFun).Split(',').Reverse());
             return "ERROR";
         });
 

@@ -1,7 +1,7 @@
 // A plain stand-in for the missing game server: the in-memory state both services share (members
 // read from members.txt, seeded tickets from tickets.txt, transfers, bets and draws) and the round
-// clock of each game (120-second rounds counted from wall time, bets close 10 seconds before the
-// end, the result is drawn at random once the round is over).
+// clock of each game (120-second rounds counted from wall time; bets close 5 seconds before the end,
+// after the clients' own last bets at 10 seconds; the result is drawn at random once the round is over).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -37,7 +37,7 @@ namespace GameServer
     static class Store
     {
         public const string Roulette = "ROULETTE", TripleFun = "TRIPLEFUN", Patti = "PATTI";
-        const int RoundSeconds = 120, CloseSeconds = 10, DrawWindow = 15;
+        const int RoundSeconds = 120, CloseSeconds = 5, DrawWindow = 15;
         static readonly object Gate = new object();
         static readonly Random Rng = new Random();
         static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
