@@ -78,6 +78,7 @@ namespace GameServer
         {
             string[] p = values.Split(',');
             if (p[1] == "2") return Store.Round + "," + Store.SecondsLeft + "," + Store.LastFive(Store.Roulette);
+            if (p[1] == "3") Store.TripleFunShown[p[0]] = Store.Round - 1;
             if (p[1] == "3") return Store.Round + "," + Store.Money(Store.ByDesignation(p[0]).Balance) + "," + string.Join(",", Store.LastFive(Store.TripleFun).Split(',').Reverse());
             return "ERROR";
         });
@@ -158,9 +159,14 @@ namespace GameServer
             return "OK";
         });
 
-        // "OK,<three digits>,<seconds left>" in the first seconds after a round ended, else "ERROR"
+        // "OK,<three digits>,<seconds left>" in the first seconds after a round ended, else "ERROR";
+        // a draw the client already holds (Get_A_T_ON "D,3" gave it, or it was answered) is not given again
         public string GetNoTripleFun(string designation) => Store.Run(() =>
-            Store.JustDrawn ? "OK," + Store.Draw(Store.TripleFun, Store.Round - 1) + "," + Store.SecondsLeft : "ERROR");
+        {
+            if (!Store.JustDrawn || Store.TripleFunShown.TryGetValue(designation, out long shown) && shown >= Store.Round - 1) return "ERROR";
+            Store.TripleFunShown[designation] = Store.Round - 1;
+            return "OK," + Store.Draw(Store.TripleFun, Store.Round - 1) + "," + Store.SecondsLeft;
+        });
 
         // 10 single, 100 double and 1000 triple stakes: their sum is debited
         public string TriplefunSubmitRecord(string designation, string singleBets, string doubleBets, string tripleBets) => Store.Run(() =>

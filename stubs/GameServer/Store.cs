@@ -51,6 +51,8 @@ namespace GameServer
         // round record FinalupdateRoulete stores (read back as "GI" while its win is unpaid)
         public static readonly Dictionary<string, KeyValuePair<long, int[]>> RouletteBets = new Dictionary<string, KeyValuePair<long, int[]>>();
         public static readonly Dictionary<string, string> RouletteRecords = new Dictionary<string, string>();
+        // TripleFun: the last round whose draw each designation was given
+        public static readonly Dictionary<string, long> TripleFunShown = new Dictionary<string, long>();
         static int transferCount;
 
         public static void Load(string dir)
