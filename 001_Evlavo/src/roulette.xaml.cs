@@ -329,11 +329,12 @@ namespace Evlavo
             }
         }
 
-        // One step of the spin, at each end of sbWheel: the wheel turns one pocket (daWheel By 9.47)
-        // and the ball runs back along the outer track (cordball), each round slower. In the fourth
-        // round it drops into the winning pocket as that pocket passes under it, then rides with the
-        // wheel on the inner track (cordball2), slowing down, until the wheel has made whole turns:
-        // there the pockets lie as DisplayLastWheelPos places them.
+        // One step of the spin, at each end of sbWheel: the wheel turns one pocket (daWheel By 9.47
+        // in its own 5 ms, so a whole pocket however long the step) and the ball runs back along
+        // the outer track (cordball), each round slower. In the fourth round it drops into the
+        // winning pocket as that pocket passes under it, then rides with the wheel on the inner
+        // track (cordball2), slowing down, until the wheel has made whole turns: there the pockets
+        // lie as DisplayLastWheelPos places them.
         private void sbWheel_Completed(object sender, EventArgs e)
         {
             if (!flagwheelrotation)
@@ -367,7 +368,6 @@ namespace Evlavo
                 duration += durationincrement;
             }
             sbWheel.Duration = TimeSpan.FromMilliseconds(duration);
-            daWheel.Duration = sbWheel.Duration;
             sbWheel.Begin();
         }
 
