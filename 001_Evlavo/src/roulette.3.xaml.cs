@@ -788,8 +788,8 @@ namespace Evlavo
                 && (betval[p] + BetMultipleAmt <= MaxBet && BetMultipleAmt <= val_score))
             {               
                 flagpreviousbet = false;
-                // This only marks the spot and starts timer_bet. The chip is added later by
-                // BettingFunction, which checks the same limits again.
+                // This marks the spot and starts timer_bet. The chips are added by BettingFunction,
+                // which checks the same limits again: the first at once, the next on each tick.
                 array_bet[p] = 1;
                 flag_mseup[p] = false;
                 ImgPrevBet.Visibility = Visibility.Hidden;
@@ -797,6 +797,10 @@ namespace Evlavo
                 timer_outputno_glow.Stop();
                 imgbetbtnglow[winningnumber].Visibility = Visibility.Hidden;
                 timer_previousbet_glow.Stop();
+                // A click shorter than the tick still places its chip; a held key repeats funbet
+                // but places only through the running timer.
+                if (!timer_bet.IsEnabled)
+                    BettingFunction(p);
                 timer_bet.Start();
             }
         }
