@@ -294,6 +294,8 @@ namespace Evlavo
                 // acceptance rather than asking for a bet.
                 flagBetOk = true;
                 bet_accept = true;
+                // The round record holds the restored stakes, as funBetOk builds it for a new bet.
+                CreateBetData();
                 // The countdown timer starts only when time is left. With zero, the wheel is not
                 // started from here.
                 if (WheelTime > 0)
