@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System.Windows;
 
 namespace Evlavo
@@ -13,6 +14,14 @@ namespace Evlavo
         public funtarget2()
         {
             InitializeComponent();
+        }
+
+        // The menu keeps this one window and shows it again (Load, CallFunTargetGame), which a closed
+        // window refuses; so closing it only hides it, as the roulette window hides on exit.
+        protected override void OnClosing(CancelEventArgs e)
+        {
+            e.Cancel = true;
+            Hide();
         }
     }
 }
