@@ -137,6 +137,8 @@ namespace Evlavo
         {
 
             InitializeComponent();
+            // The menu's LogOff writes its failure into this window's message.
+            frm_firstpage.MainForm = this;
 
             // Turns off the Expect: 100-continue handshake for all HTTP requests in the process.
             System.Net.ServicePointManager.Expect100Continue = false;
