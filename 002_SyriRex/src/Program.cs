@@ -39,7 +39,7 @@ namespace SyriRex
             else
             {
                 System.Windows.Forms.Application.EnableVisualStyles();
-                System.Windows.Forms.Application.Run(new AgentReport());
+                System.Windows.Forms.Application.Run(new AgentReport(0));
             }
         }
     }

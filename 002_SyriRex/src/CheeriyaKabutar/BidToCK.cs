@@ -134,7 +134,7 @@ namespace SyriRex.CheeriyaKabutar
                 }
                 else
                 {
-                   // Write exactly "0", because Print and View skip only boxes whose text is "0".
+                   // Print and View skip boxes whose amount is zero.
                    for (int i = 0; i < 12; i++)
                     {
                         txtbet[i].Text = "0";
@@ -202,20 +202,21 @@ namespace SyriRex.CheeriyaKabutar
             }
            
             OCDataSet.TokenBets.Rows.Clear();
-            // Adds one row per box not reading "0". Number is the box index, e.g. txt07 gives
+            // Adds one row per box whose amount is not zero ("0" or the Designer's "0.00").
+            // Number is the box index, e.g. txt07 gives
             // Number 7 and image Open No\07.png.
             for (int i = 0; i < 12; i++)
             {
-                if (txtbet[i].Text != "0")
+                if (Convert.ToDouble(txtbet[i].Text) != 0)
                 {
                     DataRow dr = OCDataSet.TokenBets.NewRow();
                     dr["TokenId"] = Token;
                     dr["Number"] = i;
-                    dr["BetAmount"] = Convert.ToInt32(txtbet[i].Text);
+                    dr["BetAmount"] = Convert.ToInt32(Convert.ToDouble(txtbet[i].Text));
                     OCDataSet.TokenBets.Rows.Add(dr);
                 }
             }
-            // Nothing is printed when every box reads "0".
+            // Nothing is printed when every box is zero.
             if (OCDataSet.TokenBets.Rows.Count > 0)
             {
                 #region Print Single Data
@@ -268,8 +269,8 @@ namespace SyriRex.CheeriyaKabutar
                 }
                 else
                 {
-                    Printer_2inch.BetPatteAmounts cr2 = new Printer_2inch.BetPatteAmounts();
-                    cr2.Load(@".Printer_2inch/BetPatteAmounts.rpt");
+                    Printer_2inch.BetCKAmounts cr2 = new Printer_2inch.BetCKAmounts();
+                    cr2.Load(@".Printer_2inch/BetCKAmounts.rpt");
                     int Width1 = Convert.ToInt32("180");
                     int Height1 = Convert.ToInt32("50");
                     b.Alignment = AlignmentPositions.CENTER;
@@ -386,12 +387,12 @@ namespace SyriRex.CheeriyaKabutar
             OCDataSet.TokenBets.Rows.Clear();
             for (int i = 0; i < 12; i++)
             {
-                if (txtbet[i].Text != "0")
+                if (Convert.ToDouble(txtbet[i].Text) != 0)
                 {
                     DataRow dr = OCDataSet.TokenBets.NewRow();
                     dr["TokenId"] = Token;
                     dr["Number"] = i;
-                    dr["BetAmount"] = Convert.ToInt32(txtbet[i].Text);
+                    dr["BetAmount"] = Convert.ToInt32(Convert.ToDouble(txtbet[i].Text));
                     OCDataSet.TokenBets.Rows.Add(dr);
                 }
             }
@@ -438,8 +439,8 @@ namespace SyriRex.CheeriyaKabutar
                     }
                     else
                     {
-                        Printer_2inch.BetPatteAmounts cr2 = new Printer_2inch.BetPatteAmounts();
-                        cr2.Load(@".Printer_2inch/BetPatteAmounts.rpt");
+                        Printer_2inch.BetCKAmounts cr2 = new Printer_2inch.BetCKAmounts();
+                        cr2.Load(@".Printer_2inch/BetCKAmounts.rpt");
 
                         for (int i = 0; i < OCDataSet.TokenBets.Rows.Count; i++)
                         {
