@@ -26,6 +26,7 @@ namespace SyriRex
                 try
                 {
                     game.balpoint = Convert.ToDouble(objService.GetAmount(ClassSession.Designation));
+                    game.txtScore.Text = game.balpoint.ToString("0.00");
                 }
                 catch (Exception)
                 {
