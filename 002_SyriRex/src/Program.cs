@@ -20,28 +20,34 @@ namespace SyriRex
             ClassSession.Printer = ConfigurationManager.AppSettings["Printer"];
 
             if (args.Length > 0 && args[0] == "patti")
-            {
-                frm_Patti game = new frm_Patti();
-                ServiceReference1.Service1Client objService = new ServiceReference1.Service1Client();
-                try
-                {
-                    game.balpoint = Convert.ToDouble(objService.GetAmount(ClassSession.Designation));
-                    game.txtScore.Text = game.balpoint.ToString("0.00");
-                }
-                catch (Exception)
-                {
-                }
-                finally
-                {
-                    objService.Close();
-                }
-                new System.Windows.Application().Run(game);
-            }
+                RunPatti();
             else
             {
                 System.Windows.Forms.Application.EnableVisualStyles();
                 System.Windows.Forms.Application.Run(new AgentReport(0));
             }
+        }
+
+        /// <summary>
+        /// A method of its own, so that Mono, which has no WPF, compiles Main without loading it.
+        /// </summary>
+        static void RunPatti()
+        {
+            frm_Patti game = new frm_Patti();
+            ServiceReference1.Service1Client objService = new ServiceReference1.Service1Client();
+            try
+            {
+                game.balpoint = Convert.ToDouble(objService.GetAmount(ClassSession.Designation));
+                game.txtScore.Text = game.balpoint.ToString("0.00");
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                objService.Close();
+            }
+            new System.Windows.Application().Run(game);
         }
     }
 }
