@@ -1,0 +1,81 @@
+using System;
+using System.Configuration;
+using System.Diagnostics;
+using System.IO;
+using System.ServiceModel.Configuration;
+using System.Threading;
+using SyriRex.App_Code;
+using SyriRex.ServiceReference1;
+using Xunit;
+
+namespace SyriRex.Tests
+{
+    /// <summary>
+    /// Starts the game-server stand-in (stubs/GameServer, under Mono) at the address of the test
+    /// assembly's client endpoint and waits until it answers; lays out the run folder of 002's art
+    /// (stubs/RunFolder/layout.sh) and makes it the current folder; sets the session. If the
+    /// stand-in does not come up, every test of the collection fails.
+    /// </summary>
+    public class GameServerFixture : IDisposable
+    {
+        readonly Process server;
+
+        public GameServerFixture()
+        {
+            DirectoryInfo output = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            string configuration = output.Parent.Name;
+            string root = output.Parent.Parent.Parent.Parent.Parent.FullName;
+
+            string run = Path.Combine(output.FullName, "run");
+            Process layout = Process.Start(new ProcessStartInfo("bash", "\"" + Path.Combine(root, "stubs", "RunFolder", "layout.sh") + "\" \"" + run + "\"") { UseShellExecute = false });
+            layout.WaitForExit();
+            Assert.Equal(0, layout.ExitCode);
+            Environment.CurrentDirectory = run;
+
+            ClientSection client = (ClientSection)ConfigurationManager.GetSection("system.serviceModel/client");
+            Uri address = client.Endpoints[0].Address;
+            string exe = Path.Combine(root, "stubs", "GameServer", "bin", configuration, "net48", "GameServer.exe");
+            server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + address.GetLeftPart(UriPartial.Authority)) { UseShellExecute = false });
+
+            ResetSession();
+            DateTime until = DateTime.Now.AddSeconds(30);
+            while (true)
+            {
+                Assert.False(server.HasExited, "the game-server stand-in exited (is its port taken?)");
+                Service1Client probe = new Service1Client();
+                try
+                {
+                    probe.BindEmp(ClassSession.Designation);
+                    probe.Close();
+                    break;
+                }
+                catch (Exception) when (DateTime.Now < until)
+                {
+                    probe.Abort();
+                    Thread.Sleep(300);
+                }
+            }
+        }
+
+        /// <summary>The session of 002's App.config: agent AGENT1 (member GK00000001), wide printer.</summary>
+        public static void ResetSession()
+        {
+            ClassSession.Designation = "AGENT1";
+            ClassSession.Uname = "GK00000001";
+            ClassSession.SessionId = "1";
+            ClassSession.Printer = "3.0";
+        }
+
+        public void Dispose()
+        {
+            if (!server.HasExited)
+                server.Kill();
+            server.WaitForExit();
+        }
+    }
+
+    [CollectionDefinition("game server")]
+    public class GameServerCollection : ICollectionFixture<GameServerFixture>
+    {
+    }
+}
