@@ -2,7 +2,6 @@ using System;
 using System.Configuration;
 using System.Diagnostics;
 using System.IO;
-using System.Net;
 using System.ServiceModel.Configuration;
 using System.Threading;
 using SyriRex.App_Code;
@@ -39,8 +38,6 @@ namespace SyriRex.Tests
             server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + address.GetLeftPart(UriPartial.Authority)) { UseShellExecute = false });
 
             ResetSession();
-            // Each form keeps its own proxy open, as in the program; the tests open many forms.
-            ServicePointManager.DefaultConnectionLimit = 100;
             // Under the test host, Mono's WCF client now and then waits for a completion posted to
             // the WinForms synchronization context of the very thread it blocks, and times out.
             System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
