@@ -20,12 +20,13 @@ namespace SyriRex.Tests
     public class AgentReportTests : IDisposable
     {
         static readonly DateTime Dec12 = new DateTime(2026, 12, 12), Dec13 = new DateTime(2026, 12, 13);
-        readonly AgentReport form = new AgentReport(0);
+        readonly AgentReport form;
 
         public AgentReportTests()
         {
-            GameServerFixture.ResetSession();
+            GameServerFixture.StartTest();
             ReportDocument.Printed.Clear();
+            form = new AgentReport(0);
             form.Show();
             Application.DoEvents();
         }

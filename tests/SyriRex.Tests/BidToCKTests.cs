@@ -24,7 +24,7 @@ namespace SyriRex.Tests
 
         public BidToCKTests()
         {
-            GameServerFixture.ResetSession();
+            GameServerFixture.StartTest();
             ReportDocument.Printed.Clear();
         }
 

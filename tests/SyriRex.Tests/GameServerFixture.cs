@@ -35,34 +35,34 @@ namespace SyriRex.Tests
             ClientSection client = (ClientSection)ConfigurationManager.GetSection("system.serviceModel/client");
             Uri address = client.Endpoints[0].Address;
             string exe = Path.Combine(root, "stubs", "GameServer", "bin", configuration, "net48", "GameServer.exe");
-            server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + address.GetLeftPart(UriPartial.Authority)) { UseShellExecute = false });
-
-            ResetSession();
-            // Under the test host, Mono's WCF client now and then waits for a completion posted to
-            // the WinForms synchronization context of the very thread it blocks, and times out.
-            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
-            DateTime until = DateTime.Now.AddSeconds(30);
-            while (true)
+            server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + address.GetLeftPart(UriPartial.Authority)) { UseShellExecute = false, RedirectStandardOutput = true });
+            try
             {
-                Assert.False(server.HasExited, "the game-server stand-in exited (is its port taken?)");
+                // The stand-in prints its addresses once its hosts are open; it exits if the port is taken.
+                string line = server.StandardOutput.ReadLine();
+                Assert.True(line != null, "the game-server stand-in did not start (is its port taken?)");
+                new Thread(() => server.StandardOutput.ReadToEnd()) { IsBackground = true }.Start();
+                StartTest();
                 Service1Client probe = new Service1Client();
-                try
-                {
-                    probe.BindEmp(ClassSession.Designation);
-                    probe.Close();
-                    break;
-                }
-                catch (Exception) when (DateTime.Now < until)
-                {
-                    probe.Abort();
-                    Thread.Sleep(300);
-                }
+                probe.BindEmp(ClassSession.Designation);
+                probe.Close();
+            }
+            catch
+            {
+                Dispose();
+                throw;
             }
         }
 
-        /// <summary>The session of 002's App.config: agent AGENT1 (member GK00000001), wide printer.</summary>
-        public static void ResetSession()
+        /// <summary>
+        /// Run first by each test, on its thread: no WinForms synchronization context (under the test
+        /// host, Mono's WCF client now and then waits for a completion posted to the context of the
+        /// very thread it blocks, and times out), and the session of 002's App.config: agent AGENT1
+        /// (member GK00000001), wide printer.
+        /// </summary>
+        public static void StartTest()
         {
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
             ClassSession.Designation = "AGENT1";
             ClassSession.Uname = "GK00000001";
             ClassSession.SessionId = "1";
