@@ -24,6 +24,9 @@ namespace SyriRex
             else
             {
                 System.Windows.Forms.Application.EnableVisualStyles();
+                // Under Mono the WCF client can wait for a completion posted to the WinForms
+                // synchronization context of the very thread it blocks, until it times out.
+                System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
                 System.Windows.Forms.Application.Run(new AgentReport(0));
             }
         }
