@@ -202,9 +202,8 @@ namespace SyriRex.CheeriyaKabutar
             }
            
             OCDataSet.TokenBets.Rows.Clear();
-            // Adds one row per box whose amount is not zero ("0" or the Designer's "0.00").
-            // Number is the box index, e.g. txt07 gives
-            // Number 7 and image Open No\07.png.
+            // Adds one row per box whose amount is not zero ("0" or the Designer's "0.00"). Number
+            // is the box index, e.g. txt07 gives Number 7 and image Open No\07.png.
             for (int i = 0; i < 12; i++)
             {
                 if (Convert.ToDouble(txtbet[i].Text) != 0)
