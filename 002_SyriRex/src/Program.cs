@@ -19,8 +19,25 @@ namespace SyriRex
             ClassSession.SessionId = ConfigurationManager.AppSettings["SessionId"];
             ClassSession.Printer = ConfigurationManager.AppSettings["Printer"];
 
+            // An expired member opens neither window: the reply is shown, as the casino menu does.
+            ServiceReference1.Service1Client objService = new ServiceReference1.Service1Client();
+            string amount;
+            try
+            {
+                amount = objService.GetAmount(ClassSession.Designation);
+            }
+            finally
+            {
+                objService.Close();
+            }
+            if (amount.Trim() == "EXPIRED")
+            {
+                System.Windows.Forms.MessageBox.Show(amount);
+                return;
+            }
+
             if (args.Length > 0 && args[0] == "patti")
-                RunPatti();
+                RunPatti(amount);
             else
             {
                 System.Windows.Forms.Application.EnableVisualStyles();
@@ -34,23 +51,25 @@ namespace SyriRex
         /// <summary>
         /// A method of its own, so that Mono, which has no WPF, compiles Main without loading it.
         /// </summary>
-        static void RunPatti()
+        static void RunPatti(string amount)
         {
             frm_Patti game = new frm_Patti();
-            ServiceReference1.Service1Client objService = new ServiceReference1.Service1Client();
             try
             {
-                game.balpoint = Convert.ToDouble(objService.GetAmount(ClassSession.Designation));
+                game.balpoint = Convert.ToDouble(amount);
                 game.txtScore.Text = game.balpoint.ToString("0.00");
             }
             catch (Exception)
             {
             }
-            finally
+            System.Windows.Application app = new System.Windows.Application();
+            // Leaving the game only hides its window, which is the program's only one: the program ends.
+            game.IsVisibleChanged += (sender, e) =>
             {
-                objService.Close();
-            }
-            new System.Windows.Application().Run(game);
+                if (!game.IsVisible)
+                    app.Dispatcher.BeginInvoke(new Action(app.Shutdown));
+            };
+            app.Run(game);
         }
     }
 }
