@@ -13,6 +13,7 @@ namespace Evlavo.App_Code
         public static string FWINPOINT;
         public static string companyname;
         public static bool UpdateGame;
-        public static bool Gameexit;
+        // No game is pending at login, so a fresh session can log out.
+        public static bool Gameexit = true;
     }
 }
