@@ -730,9 +730,11 @@ namespace SyriRex.PatteGame
             {
                 // At 9 seconds left, any stake still held locally (betamt) goes back to the
                 // balance. Stakes not yet submitted with BetOk are refunded before the spin
-                // starts.
+                // starts, and cleared from the cards so the next total does not count them.
                 if (timmer == 9)
                 {
+                    if (betamt > 0)
+                        VisibleFalse();
                     balpoint = balpoint + betamt;
                     betamt = 0;
                     txtScore.Text = balpoint.ToString("0.00");
