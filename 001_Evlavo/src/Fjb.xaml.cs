@@ -183,7 +183,8 @@ namespace Evlavo
                     }
                     finally
                     {
-                        sc.Close();
+                        try { sc.Close(); }
+                        catch { sc.Abort(); }
                     }
 
 
