@@ -241,7 +241,10 @@ namespace Evlavo
             }
             finally
             {
-                objAmount.Close();
+                if (objAmount.State == System.ServiceModel.CommunicationState.Faulted)
+                    objAmount.Abort();
+                else
+                    objAmount.Close();
             }
 
             // Returns false only after funLoadImages has already called Close, so returning here
