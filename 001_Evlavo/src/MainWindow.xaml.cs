@@ -724,8 +724,11 @@ namespace Evlavo
             finally
             {
                 // Runs on every path, including the early returns, so the service channel is
-                // always closed.
-                sq.Close();
+                // always closed, or aborted when it has faulted.
+                if (sq.State == System.ServiceModel.CommunicationState.Faulted)
+                    sq.Abort();
+                else
+                    sq.Close();
             }
         }
 
