@@ -134,9 +134,10 @@ namespace Evlavo
 			}
 			finally
 			{
-				// The client is closed in finally so the channel is released whether GetAmount
+				// The client is closed (or aborted if faulted) in finally so the channel is released whether GetAmount
 				// returned, threw or returned empty.
-				obj.Close();
+				if (obj.State == System.ServiceModel.CommunicationState.Faulted) obj.Abort();
+				else obj.Close();
 			}
 			// If any asset fails to load the window has already been closed, so nothing below may
 			// run. That means no timers, sounds or storyboards are started on a closed window.
