@@ -531,7 +531,10 @@ namespace Evlavo
                     {
                         // Runs whether the call succeeded or threw, so the client is always
                         // closed.
-                        client.Close();
+                        if (client.State == CommunicationState.Faulted)
+                            client.Abort();
+                        else
+                            client.Close();
                     }
                     #endregion
 
@@ -877,7 +880,10 @@ namespace Evlavo
                     }
                     finally
                     {
-                        client.Close();
+                        if (client.State == CommunicationState.Faulted)
+                            client.Abort();
+                        else
+                            client.Close();
                     }
                 }
             }
