@@ -192,9 +192,18 @@ namespace Evlavo
                     {
                         resp = "ERROR";
                         i++;
+                        client.Abort();
+                        client = new WpfApplication1.ServiceReference1.Service1Client();
                     }
                 } while (i <= 3);
-                client.Close();
+                try
+                {
+                    client.Close();
+                }
+                catch (Exception)
+                {
+                    client.Abort();
+                }
 
                 ay(this, new StringEventArgs(resp.ToString()));
                 
@@ -235,9 +244,18 @@ namespace Evlavo
                     {
                         resp = "ERROR";
                         i++;
+                        client.Abort();
+                        client = new WpfApplication1.ServiceReference1.Service1Client();
                     }
                 } while (i <= 3);
-                client.Close();
+                try
+                {
+                    client.Close();
+                }
+                catch (Exception)
+                {
+                    client.Abort();
+                }
 
                 az(this, new StringEventArgs(resp.ToString()));
                 
