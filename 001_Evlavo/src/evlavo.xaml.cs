@@ -75,7 +75,7 @@ namespace Evlavo
             {
             }
 
-            finally { obj1.Close(); }
+            finally { if (obj1.State == System.ServiceModel.CommunicationState.Faulted) obj1.Abort(); else obj1.Close(); }
 
             if (FinalUpdateString !="0")
                  FinalUpdateString = "0,0,0,"+ FinalUpdateString;
