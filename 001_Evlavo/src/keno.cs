@@ -196,8 +196,15 @@ namespace Evlavo
             finally
             {
                 // This runs on both paths, so the client is closed after a successful read and
-                // after a swallowed failure.
-                objservice.Close();
+                // after a swallowed failure, or aborted when it cannot close cleanly.
+                try
+                {
+                    objservice.Close();
+                }
+                catch
+                {
+                    objservice.Abort();
+                }
             }
 
             // funLoadImages has already called Close() when it returns false. Returning here skips
