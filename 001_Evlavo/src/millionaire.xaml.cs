@@ -188,8 +188,11 @@ namespace Evlavo
             }
             finally
             {
-                // The client is closed whether or not the call succeeded.
-                objws.Close();
+                // The client is closed whether or not the call succeeded, or aborted if it is faulted.
+                if (objws.State == System.ServiceModel.CommunicationState.Faulted)
+                    objws.Abort();
+                else
+                    objws.Close();
             }
 
 
