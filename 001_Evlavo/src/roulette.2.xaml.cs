@@ -142,8 +142,8 @@ namespace Evlavo
 
                 //Check Status for Various Resumation
                 string sTate = "GF";
-                // A reply with fewer than two fields throws here, and the outer catch then skips
-                // balance and phase resumption. "GF" is used only if this line is removed.
+                // A reply with fewer than two fields throws here, and the outer catch then falls
+                // back to the first game phase. "GF" is otherwise used only if this line is removed.
                 sTate = rouletelast[1].ToString();
 
 
@@ -168,7 +168,7 @@ namespace Evlavo
                         {
                             // Index 168 needs at least 169 fields. Any count above 100 other than
                             // 160 reaches this read, so a shorter list throws and the outer catch
-                            // skips the whole resume, with no phase started.
+                            // falls back to the first game phase instead of resuming.
                             if (Convert.ToDouble(laststatus[168].ToString()) > 0)
                             {
                                 // A positive last win means winnings were never counted into
@@ -220,6 +220,16 @@ namespace Evlavo
             catch (Exception ex)
             {
                 string aa = ex.Message.ToString();
+                // Without a usable status the window falls back to the first game phase.
+                try
+                {
+                    GetBalancePt("");
+                    funFirstGame();
+                    timer_title.Start();
+                }
+                catch (Exception)
+                {
+                }
             }
             finally
             {
