@@ -675,7 +675,14 @@ namespace Evlavo
                 {                    
                     // The client is closed in every case, success or failure, so each attempt
                     // makes a new Service1Client.
-                    client.Close();
+                    try
+                    {
+                        client.Close();
+                    }
+                    catch (Exception)
+                    {
+                        client.Abort();
+                    }
                 }
             } while (retryCount <= 3);
 
