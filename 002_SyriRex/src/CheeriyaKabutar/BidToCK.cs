@@ -148,11 +148,16 @@ namespace SyriRex.CheeriyaKabutar
             }
             catch (Exception ex)
             {
+                for (int i = 0; i < 12; i++)
+                {
+                    txtbet[i].Text = "0";
+                }
+                lbl_update.Text = ex.Message;
             }
             finally
             {
-                // This runs even when the call throws. Exceptions are swallowed, so the form keeps
-                // whatever was set before the failure.
+                // This runs even when the call throws. On a failure the stakes are reset to "0"
+                // and the error is shown in lbl_update.
                 obj.Close();
             }
         }
@@ -467,6 +472,7 @@ namespace SyriRex.CheeriyaKabutar
         private void textBox1_TextChanged(object sender, EventArgs e)
         {
             if (txt_tokenId.Text != string.Empty && txt_tokenId.Text.Length >= 10) LoadAmounts(txt_tokenId.Text);
+            else for (int i = 0; i < 12; i++) txtbet[i].Text = "0.00";
             Token = txt_tokenId.Text;
         }
 
@@ -493,7 +499,10 @@ namespace SyriRex.CheeriyaKabutar
                     lbl_update.Text = retstr;
             }
             catch (Exception ex)
-            { }
+            {
+                LoadAmounts(txt_tokenId.Text);
+                lbl_update.Text = ex.Message;
+            }
             finally
             { }
         
