@@ -121,7 +121,7 @@ namespace SyriRex.PatteGame
         {
             if (timerM == 10) timerM = 0;
 
-            BgLogo.ImageSource = new BitmapImage(new Uri(strLogoPath[timerM], UriKind.Relative));
+            BgLogo.ImageSource = new BitmapImage(new Uri(strLogoPath[timerM], UriKind.Absolute));
             timerM++;
         }
 
@@ -578,7 +578,7 @@ namespace SyriRex.PatteGame
 
                         ellipseBgLogo.Visibility = System.Windows.Visibility.Visible;
 
-                        BgLogo.ImageSource = new BitmapImage(new Uri(strLogoPath[0], UriKind.Relative));
+                        BgLogo.ImageSource = new BitmapImage(new Uri(strLogoPath[0], UriKind.Absolute));
 
                         SlotCard.Source = cardsSlot[int.Parse(C[0].ToString())];
                         SlotCard.Visibility = Visibility.Visible;
@@ -1323,12 +1323,17 @@ namespace SyriRex.PatteGame
                         string msg = objService1.TakePattaValues(ClassSession.Designation + '#' + val);
                        
                         if (msg == "OK")
+                        {
                             timertake.Start();
-                        btnTake.Visibility = System.Windows.Visibility.Collapsed;
+                            btnTake.Visibility = System.Windows.Visibility.Collapsed;
+                        }
+                        else
+                            takeamount = true;
                     }
                 }
                 catch
                 {
+                    takeamount = true;
                 }
                 finally
                 {
