@@ -750,7 +750,7 @@ namespace Evlavo
             }
             finally
             {
-                sq.Close();
+                try { sq.Close(); } catch { sq.Abort(); }
                 if (result == "Ok")
                     Environment.Exit(0);
             }

@@ -50,7 +50,7 @@ namespace Evlavo
             }
             finally
             {
-                obj.Close();
+                try { obj.Close(); } catch { obj.Abort(); }
             }
         }
 
@@ -548,7 +548,7 @@ namespace Evlavo
             }
             finally
             {
-                clnt.Close();
+                try { clnt.Close(); } catch { clnt.Abort(); }
                 clnt = null;
             }
 
@@ -698,7 +698,7 @@ namespace Evlavo
                 }
                 finally
                 {
-                    clnt.Close();
+                    try { clnt.Close(); } catch { clnt.Abort(); }
                     clnt = null;
                 }
             }
@@ -747,7 +747,7 @@ namespace Evlavo
                 }
                 finally
                 {
-                    clnt.Close();
+                    try { clnt.Close(); } catch { clnt.Abort(); }
                     clnt = null;
                 }
             }
@@ -793,7 +793,7 @@ namespace Evlavo
                 }
                 finally
                 {
-                    clnt.Close();
+                    try { clnt.Close(); } catch { clnt.Abort(); }
                     clnt = null;
                 }
             }
@@ -871,7 +871,7 @@ namespace Evlavo
                 }
                 finally
                 {
-                    clnt.Close();
+                    try { clnt.Close(); } catch { clnt.Abort(); }
                 }
 
                 Service1Client clnt1 = new Service1Client();
@@ -903,7 +903,7 @@ namespace Evlavo
                 }
                 finally
                 {
-                    clnt1.Close();
+                    try { clnt1.Close(); } catch { clnt1.Abort(); }
                 }
 
                 BindReceivableList();
@@ -1006,7 +1006,7 @@ namespace Evlavo
                 }
                 finally
                 {
-                    clnt.Close();
+                    try { clnt.Close(); } catch { clnt.Abort(); }
                 }
             }
 
@@ -1026,7 +1026,7 @@ namespace Evlavo
             }
             finally
             {
-                clnt.Close();
+                try { clnt.Close(); } catch { clnt.Abort(); }
                 if (strmsg == "Ok") System.Environment.Exit(0);
             }
         }

@@ -82,7 +82,7 @@ namespace Evlavo
                 {
                 }
                 finally
-                { svrcom.Close(); }
+                { try { svrcom.Close(); } catch { svrcom.Abort(); } }
 
 
                 // Copies 159 bet amounts from laststatus[7..165] into previousbetval slots 0..158.
@@ -388,7 +388,7 @@ namespace Evlavo
             {
             }
             finally
-            { svrcom.Close(); }
+            { try { svrcom.Close(); } catch { svrcom.Abort(); } }
 
             flagupbetok = false;
             

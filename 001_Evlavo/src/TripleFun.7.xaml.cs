@@ -82,7 +82,7 @@ namespace Evlavo
             }
             finally
             {
-                client.Close();
+                try { client.Close(); } catch { client.Abort(); }
             }
             funFirstGame();
         }

@@ -252,7 +252,7 @@ namespace Evlavo
             }
             finally
             {
-                obj3.Close();
+                try { obj3.Close(); } catch { obj3.Abort(); }
             }
             if (funLoadImages() == false)
                 return;

@@ -94,7 +94,7 @@ namespace Evlavo
             catch (Exception ex)
             {
             }
-            finally { obj.Close(); ClassSession.Gameexit = true; }
+            finally { try { obj.Close(); } catch { obj.Abort(); } ClassSession.Gameexit = true; }
         }
         private void UpdateCancelButton()
         {

@@ -142,6 +142,7 @@ namespace Evlavo {
 			val_score = System.Convert.ToDouble(res);
 			}
 			} catch {
+			ws.Abort();
 			}
 			} // End of using
 			// funLoadImages has already called Close when it returns false, so returning here

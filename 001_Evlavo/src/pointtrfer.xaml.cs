@@ -292,7 +292,7 @@ namespace Evlavo
             }
             finally
             {
-                service1Client.Close();
+                try { service1Client.Close(); } catch { service1Client.Abort(); }
             }
         }
 
@@ -390,7 +390,7 @@ namespace Evlavo
             }
             finally
             {
-                service1Client.Close();
+                try { service1Client.Close(); } catch { service1Client.Abort(); }
             }
         }
 

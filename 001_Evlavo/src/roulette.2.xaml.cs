@@ -234,7 +234,7 @@ namespace Evlavo
             finally
             {
                 // The client is closed on every path, including when the call throws.
-                pp.Close();
+                try { pp.Close(); } catch { pp.Abort(); }
             }
 
         }
@@ -286,7 +286,7 @@ namespace Evlavo
                     }
                     finally
                     {
-                        client.Close();
+                        try { client.Close(); } catch { client.Abort(); }
                     }
                 }
 

@@ -931,7 +931,7 @@ namespace Evlavo
                 finally
                 {
                     // The finally block runs on every pass, including the passes that retry.
-                    robo.Close();
+                    try { robo.Close(); } catch { robo.Abort(); }
                 }
                 break;
 
