@@ -158,7 +158,7 @@ namespace SyriRex.CheeriyaKabutar
             {
                 // This runs even when the call throws. On a failure the stakes are reset to "0"
                 // and the error is shown in lbl_update.
-                obj.Close();
+                try { obj.Close(); } catch { obj.Abort(); }
             }
         }
         private void button2_Click(object sender, EventArgs e)
@@ -203,7 +203,7 @@ namespace SyriRex.CheeriyaKabutar
             }
             finally
             {
-                obj.Close();
+                try { obj.Close(); } catch { obj.Abort(); }
             }
            
             OCDataSet.TokenBets.Rows.Clear();
@@ -385,7 +385,7 @@ namespace SyriRex.CheeriyaKabutar
             }
             finally
             {
-                obj.Close();
+                try { obj.Close(); } catch { obj.Abort(); }
             }
 
             OCDataSet.TokenBets.Rows.Clear();

@@ -518,7 +518,7 @@ namespace SyriRex.PatteGame
             }
             finally
             {
-                objService1.Close();
+                try { objService1.Close(); } catch { objService1.Abort(); }
             }
         }
 
@@ -593,7 +593,7 @@ namespace SyriRex.PatteGame
             }
             finally
             {
-                objService1.Close();
+                try { objService1.Close(); } catch { objService1.Abort(); }
             }
         }
         private void RotateSlot()
@@ -701,7 +701,7 @@ namespace SyriRex.PatteGame
                     }
                     finally
                     {
-                        objService1.Close();
+                        try { objService1.Close(); } catch { objService1.Abort(); }
                     }
                 }
             }
@@ -808,7 +808,7 @@ namespace SyriRex.PatteGame
                     }
                     finally
                     {
-                        objService1.Close();
+                        try { objService1.Close(); } catch { objService1.Abort(); }
                     }
                 }
             }
@@ -1001,7 +1001,7 @@ namespace SyriRex.PatteGame
                                         }
                                         finally
                                         {
-                                            objService3.Close();
+                                            try { objService3.Close(); } catch { objService3.Abort(); }
                                         }
                                         delimiterChars = new char[] { ',' };
                                         string[] Num1 = sat.Split(delimiterChars);
@@ -1116,7 +1116,7 @@ namespace SyriRex.PatteGame
                         }
                         finally
                         {
-                            objService1.Close();
+                            try { objService1.Close(); } catch { objService1.Abort(); }
                         }
                 }
                 else
@@ -1192,7 +1192,7 @@ namespace SyriRex.PatteGame
             }
             finally
             {
-                objService1.Close();
+                try { objService1.Close(); } catch { objService1.Abort(); }
 
                 if (msg == "OK")
                     System.Environment.Exit(0);
@@ -1337,7 +1337,7 @@ namespace SyriRex.PatteGame
                 }
                 finally
                 {
-                    objService1.Close();
+                    try { objService1.Close(); } catch { objService1.Abort(); }
                 }
                 TopPatteOpen();
             }
@@ -1505,7 +1505,7 @@ namespace SyriRex.PatteGame
                     }
                     finally
                     {
-                        objService1.Close();
+                        try { objService1.Close(); } catch { objService1.Abort(); }
                     }
                 }
                 // The event is raised on the worker thread. The handler marshals itself back to
