@@ -146,6 +146,17 @@ namespace SyriRex.Tests
         }
 
         [Fact]
+        public void Print_AfterTheTokenIsCutShort_PrintsNoneOfTheOldStakes()
+        {
+            Open("CK2612120003");
+
+            Find<TextBox>("txt_tokenId").Text = "CK2612120";
+            Find<Button>("btnPrint").PerformClick();
+
+            Assert.Empty(ReportDocument.Printed);
+        }
+
+        [Fact]
         public void View_ShowsTheTicketInAReportForm()
         {
             Open("CK2612120003");
