@@ -75,7 +75,7 @@ namespace Evlavo
             {
             }
 
-            finally { obj1.Close(); }
+            finally { if (obj1.State == System.ServiceModel.CommunicationState.Faulted) obj1.Abort(); else obj1.Close(); }
 
             if (FinalUpdateString !="0")
                  FinalUpdateString = "0,0,0,"+ FinalUpdateString;
@@ -94,7 +94,7 @@ namespace Evlavo
             catch (Exception ex)
             {
             }
-            finally { obj.Close(); ClassSession.Gameexit = true; }
+            finally { try { obj.Close(); } catch { obj.Abort(); } ClassSession.Gameexit = true; }
         }
         private void UpdateCancelButton()
         {

@@ -121,7 +121,7 @@ namespace SyriRex.PatteGame
         {
             if (timerM == 10) timerM = 0;
 
-            BgLogo.ImageSource = new BitmapImage(new Uri(strLogoPath[timerM], UriKind.Relative));
+            BgLogo.ImageSource = new BitmapImage(new Uri(strLogoPath[timerM], UriKind.Absolute));
             timerM++;
         }
 
@@ -518,7 +518,7 @@ namespace SyriRex.PatteGame
             }
             finally
             {
-                objService1.Close();
+                try { objService1.Close(); } catch { objService1.Abort(); }
             }
         }
 
@@ -578,7 +578,7 @@ namespace SyriRex.PatteGame
 
                         ellipseBgLogo.Visibility = System.Windows.Visibility.Visible;
 
-                        BgLogo.ImageSource = new BitmapImage(new Uri(strLogoPath[0], UriKind.Relative));
+                        BgLogo.ImageSource = new BitmapImage(new Uri(strLogoPath[0], UriKind.Absolute));
 
                         SlotCard.Source = cardsSlot[int.Parse(C[0].ToString())];
                         SlotCard.Visibility = Visibility.Visible;
@@ -593,7 +593,7 @@ namespace SyriRex.PatteGame
             }
             finally
             {
-                objService1.Close();
+                try { objService1.Close(); } catch { objService1.Abort(); }
             }
         }
         private void RotateSlot()
@@ -701,7 +701,7 @@ namespace SyriRex.PatteGame
                     }
                     finally
                     {
-                        objService1.Close();
+                        try { objService1.Close(); } catch { objService1.Abort(); }
                     }
                 }
             }
@@ -808,7 +808,7 @@ namespace SyriRex.PatteGame
                     }
                     finally
                     {
-                        objService1.Close();
+                        try { objService1.Close(); } catch { objService1.Abort(); }
                     }
                 }
             }
@@ -1001,7 +1001,7 @@ namespace SyriRex.PatteGame
                                         }
                                         finally
                                         {
-                                            objService3.Close();
+                                            try { objService3.Close(); } catch { objService3.Abort(); }
                                         }
                                         delimiterChars = new char[] { ',' };
                                         string[] Num1 = sat.Split(delimiterChars);
@@ -1116,7 +1116,7 @@ namespace SyriRex.PatteGame
                         }
                         finally
                         {
-                            objService1.Close();
+                            try { objService1.Close(); } catch { objService1.Abort(); }
                         }
                 }
                 else
@@ -1192,7 +1192,7 @@ namespace SyriRex.PatteGame
             }
             finally
             {
-                objService1.Close();
+                try { objService1.Close(); } catch { objService1.Abort(); }
 
                 if (msg == "OK")
                     System.Environment.Exit(0);
@@ -1323,16 +1323,21 @@ namespace SyriRex.PatteGame
                         string msg = objService1.TakePattaValues(ClassSession.Designation + '#' + val);
                        
                         if (msg == "OK")
+                        {
                             timertake.Start();
-                        btnTake.Visibility = System.Windows.Visibility.Collapsed;
+                            btnTake.Visibility = System.Windows.Visibility.Collapsed;
+                        }
+                        else
+                            takeamount = true;
                     }
                 }
                 catch
                 {
+                    takeamount = true;
                 }
                 finally
                 {
-                    objService1.Close();
+                    try { objService1.Close(); } catch { objService1.Abort(); }
                 }
                 TopPatteOpen();
             }
@@ -1500,7 +1505,7 @@ namespace SyriRex.PatteGame
                     }
                     finally
                     {
-                        objService1.Close();
+                        try { objService1.Close(); } catch { objService1.Abort(); }
                     }
                 }
                 // The event is raised on the worker thread. The handler marshals itself back to
