@@ -104,7 +104,7 @@ namespace GameServer
         }, Tuple.Create("ERROR", ""));
 
         // the order in which the roulette client lays out the 159 bet slots in its records
-        // (roulette.2.xaml.cs BetDataOrder)
+        // (roulette.Round.cs BetDataOrder)
         static readonly int[] BetDataOrder =
         {
             10, 12, 14, 22, 24, 26, 34, 36, 38, 46, 48, 50, 58, 60, 62, 70, 72, 74, 82, 84, 86, 94, 96, 98, 106, 108, 110, 118, 120, 122, 130, 132, 134, 142, 144, 146,
