@@ -10,7 +10,7 @@ using System.ServiceModel.Channels;
 namespace Evlavo
 {
     /// <summary>
-    /// INTERACTION LOGIC FOR WHEEL.XAML
+    /// Interaction logic for roulette.xaml
     /// </summary>
     /// <remarks>Used for playing round logic</remarks>
     public partial class roulette : Window
