@@ -240,7 +240,7 @@ namespace Evlavo
             }
             catch (Exception ex)
             {
-                int num = (int)MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 this.Close();
             }
         }

@@ -409,7 +409,7 @@ namespace Evlavo
             }
             catch (Exception ex)
             {
-                int num = (int)MessageBox.Show(ex.Message.ToString()); 
+                MessageBox.Show(ex.Message); 
             }
         }
                         

@@ -217,9 +217,8 @@ namespace Evlavo
 
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string aa = ex.Message.ToString();
                 // Without a usable status the window falls back to the first game phase.
                 try
                 {

@@ -379,7 +379,6 @@ namespace Evlavo
             }
 
             FinalUpdateString = FinalUpdateString + winningnumber + "," + winningvalue.ToString();
-            String message_string = "";
 
             BetAmount = Convert.ToString(totalbet);
 
@@ -391,7 +390,6 @@ namespace Evlavo
                 flagpreviousbet = false;
                 WinAmount = winningvalue;
                 txtMessage.Text = "Congratulations !!! You Win";
-                message_string = "Congratulations !!! You Win";
                 txtMessage.Foreground = new SolidColorBrush(Color.FromArgb(250, 23, 225, 23));
                 if (this.Visibility == Visibility.Visible)
                 {
@@ -433,7 +431,6 @@ namespace Evlavo
                 flagTextBetInput = false;
 
                 txtMessage.Text = "Game Over";
-                message_string = "Game Over"; 
                 txtMessage.Foreground = new SolidColorBrush(Color.FromArgb(250, 23, 225, 23));
                 if (this.Visibility == Visibility.Visible)
                 {
