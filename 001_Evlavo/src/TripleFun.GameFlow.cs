@@ -20,7 +20,7 @@ namespace Evlavo
     {
         #region Variable Declaration
 
-        BrushConverter bc = new BrushConverter();
+        BrushConverter brushConverter = new BrushConverter();
 
         #endregion
         /// <summary>
@@ -588,9 +588,9 @@ namespace Evlavo
                 // when the shown tab is the winning first digit. The clear step below resets that
                 // cell whatever tab is shown.
                 if (g_iTripleWinNum == g_iTripleBetSelected)
-                    txtTT0[g_iDoubleWinNum, g_iSingleWinNum].Background = (Brush)bc.ConvertFrom("#00cc00");
-                txtD[g_iDoubleWinNum, g_iSingleWinNum].Background = (Brush)bc.ConvertFrom("#00cc00");
-                txtS[g_iSingleWinNum].Background = (Brush)bc.ConvertFrom("#00cc00");
+                    txtTT0[g_iDoubleWinNum, g_iSingleWinNum].Background = (Brush)brushConverter.ConvertFrom("#00cc00");
+                txtD[g_iDoubleWinNum, g_iSingleWinNum].Background = (Brush)brushConverter.ConvertFrom("#00cc00");
+                txtS[g_iSingleWinNum].Background = (Brush)brushConverter.ConvertFrom("#00cc00");
             }
             else
             {

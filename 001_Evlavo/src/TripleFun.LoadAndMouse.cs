@@ -20,9 +20,9 @@ namespace Evlavo
             InitializeSingleBet();
 
             // Replies of the worker threads come back to the window through these three.
-            ax = TripleFun_RecDrawidResponce;
-            ay = TripleFun_MessageRecieved;
-            az = TripleFun_ResponceRecieved;
+            drawIdResponse = TripleFun_RecDrawidResponce;
+            betResponse = TripleFun_MessageRecieved;
+            takeResponse = TripleFun_ResponceRecieved;
 
             Star = (Storyboard)FindResource("Star");
             Star.Begin();

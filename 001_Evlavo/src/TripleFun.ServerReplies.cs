@@ -23,7 +23,7 @@ namespace Evlavo
             // window's dispatcher before touching any controls.
             if (!this.Dispatcher.Thread.Equals(System.Threading.Thread.CurrentThread))
             {
-                this.Dispatcher.BeginInvoke(new RecDrawidResponceDelegate(ax), new object[] { sender, eventArgs });
+                this.Dispatcher.BeginInvoke(new RecDrawidResponceDelegate(drawIdResponse), new object[] { sender, eventArgs });
             }
             else
             {
@@ -104,7 +104,7 @@ namespace Evlavo
         {
             if (!this.Dispatcher.Thread.Equals(System.Threading.Thread.CurrentThread))
             {
-                this.Dispatcher.BeginInvoke(new MessageRecievedDelegate(ay), new object[] { sender, eventArgs });
+                this.Dispatcher.BeginInvoke(new MessageRecievedDelegate(betResponse), new object[] { sender, eventArgs });
             }
             else
             {
@@ -129,7 +129,7 @@ namespace Evlavo
         {
             if (!this.Dispatcher.Thread.Equals(System.Threading.Thread.CurrentThread))
             {
-                this.Dispatcher.BeginInvoke(new ResponceRecievedDelegate(az), new object[] { sender, eventArgs });
+                this.Dispatcher.BeginInvoke(new ResponceRecievedDelegate(takeResponse), new object[] { sender, eventArgs });
             }
             else
             {
@@ -205,7 +205,7 @@ namespace Evlavo
                     client.Abort();
                 }
 
-                ay(this, new StringEventArgs(resp.ToString()));
+                betResponse(this, new StringEventArgs(resp.ToString()));
                 
             }
         }
@@ -257,7 +257,7 @@ namespace Evlavo
                     client.Abort();
                 }
 
-                az(this, new StringEventArgs(resp.ToString()));
+                takeResponse(this, new StringEventArgs(resp.ToString()));
                 
             }
         }

@@ -187,9 +187,9 @@ namespace Evlavo
         
        
         
-        private RecDrawidResponceDelegate ax;
-        private MessageRecievedDelegate ay;
-        private ResponceRecievedDelegate az;
+        private RecDrawidResponceDelegate drawIdResponse;
+        private MessageRecievedDelegate betResponse;
+        private ResponceRecievedDelegate takeResponse;
 
         public TripleFun()
         {

@@ -666,7 +666,7 @@ namespace Evlavo
                 }
                 catch (Exception ex)
                 {
-                    // Any exception becomes the reply "ERROR", so the bd handler always gets a
+                    // Any exception becomes the reply "ERROR", so the betResponse handler always gets a
                     // non-null message, even when the service cannot be reached.
                     msg = "ERROR";
                     retryCount++;
@@ -686,9 +686,9 @@ namespace Evlavo
                 }
             } while (retryCount <= 3);
 
-            // This raises bd on the worker thread, not the UI thread. Handlers that touch controls
+            // This raises betResponse on the worker thread, not the UI thread. Handlers that touch controls
             // must marshal back through the Dispatcher.
-            bd(this, new StringEventArgs(msg.ToString()));
+            betResponse(this, new StringEventArgs(msg.ToString()));
         }
         /// <summary>
         /// The bet is confirmed only when the total is positive and at least Min_Bet. Otherwise

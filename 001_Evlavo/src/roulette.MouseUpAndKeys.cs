@@ -939,7 +939,7 @@ namespace Evlavo
 
             // This call is made on the worker thread, so whatever it reaches must not touch WPF
             // elements without going through the Dispatcher.
-            be(this, new StringEventArgs(m_Result.ToString()));
+            takeResponse(this, new StringEventArgs(m_Result.ToString()));
 
         }
 

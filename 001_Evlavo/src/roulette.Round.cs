@@ -91,7 +91,7 @@ namespace Evlavo
         string[] rouletelast;
         string SingleRulute;
 
-        private ResDrawidRecievedDelegate bf;
+        private ResDrawidRecievedDelegate drawIdResponse;
 
         // order in which the bet values are sent to the server
         static readonly int[] BetDataOrder = new int[]
@@ -295,7 +295,7 @@ namespace Evlavo
                 // The delegate is always invoked on the worker thread, even after every retry
                 // fails, in which case it receives "ERROR". The handler must marshal back to the
                 // dispatcher before touching controls.
-                bf.Invoke(this, new StringEventArgs(atResult.ToString()));
+                drawIdResponse.Invoke(this, new StringEventArgs(atResult.ToString()));
             }
 
         }

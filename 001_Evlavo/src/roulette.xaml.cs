@@ -57,8 +57,8 @@ namespace Evlavo
         private bool flagClockGlow = false;
         private int lastWinNo = 0;
         int titlecounter = 0;
-        private MessageRecievedDelegate bd;   // reply of RueluteSubmitRecord (SendBetData)
-        private ResponceRecievedDelegate be;  // reply of Updateamountfunter (SendTakeData)
+        private MessageRecievedDelegate betResponse;   // reply of RueluteSubmitRecord (SendBetData)
+        private ResponceRecievedDelegate takeResponse;  // reply of Updateamountfunter (SendTakeData)
         private bool[] flag_mseup;            // per spot: the press is released
         private int[] array_bet;              // per spot: armed for repeat betting (1)
         private int BetMultipleAmt = 1;       // chip value, Coin1 to start
@@ -190,9 +190,9 @@ namespace Evlavo
             Storyboard.SetTarget(daWheel, ellipse);
             sbWheel.Completed += new EventHandler(sbWheel_Completed);
 
-            bd = new MessageRecievedDelegate(roulette_MessageRecieved);
-            be = new ResponceRecievedDelegate(roulette_ResponceRecieved);
-            bf = new ResDrawidRecievedDelegate(roulette_ResDrawidRecieved);
+            betResponse = new MessageRecievedDelegate(roulette_MessageRecieved);
+            takeResponse = new ResponceRecievedDelegate(roulette_ResponceRecieved);
+            drawIdResponse = new ResDrawidRecievedDelegate(roulette_ResDrawidRecieved);
 
             if (!FunImgaeLoad())
                 return;
@@ -247,7 +247,7 @@ namespace Evlavo
         {
             if (!this.Dispatcher.Thread.Equals(System.Threading.Thread.CurrentThread))
             {
-                this.Dispatcher.BeginInvoke(new MessageRecievedDelegate(bd), new object[] { sender, eventArgs });
+                this.Dispatcher.BeginInvoke(new MessageRecievedDelegate(betResponse), new object[] { sender, eventArgs });
             }
             else
             {
@@ -272,7 +272,7 @@ namespace Evlavo
         {
             if (!this.Dispatcher.Thread.Equals(System.Threading.Thread.CurrentThread))
             {
-                this.Dispatcher.BeginInvoke(new ResponceRecievedDelegate(be), new object[] { sender, eventArgs });
+                this.Dispatcher.BeginInvoke(new ResponceRecievedDelegate(takeResponse), new object[] { sender, eventArgs });
             }
             else
             {
@@ -303,7 +303,7 @@ namespace Evlavo
         {
             if (!this.Dispatcher.Thread.Equals(System.Threading.Thread.CurrentThread))
             {
-                this.Dispatcher.BeginInvoke(new ResDrawidRecievedDelegate(bf), new object[] { sender, eventArgs });
+                this.Dispatcher.BeginInvoke(new ResDrawidRecievedDelegate(drawIdResponse), new object[] { sender, eventArgs });
             }
             else
             {
