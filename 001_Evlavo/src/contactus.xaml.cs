@@ -230,13 +230,13 @@ namespace Evlavo
             try
             {
                 BitmapImage bmp = new BitmapImage(new Uri("c:\\EvlavoClient\\ContactUs.jpg"));
-                contactbg.Source = (ImageSource)bmp;
+                contactbg.Source = bmp;
 
                 BitmapImage bmp1 = new BitmapImage(new Uri("c:\\EvlavoClient\\conSubmitGlow.jpg"));
-                this.consubmitglow.Source = (ImageSource)bmp1;
+                this.consubmitglow.Source = bmp1;
 
                 BitmapImage bmp2 = new BitmapImage(new Uri("c:\\EvlavoClient\\conCloseGlow.jpg"));
-                this.contcloseglow.Source = (ImageSource)bmp2;
+                this.contcloseglow.Source = bmp2;
             }
             catch (Exception ex)
             {

@@ -130,7 +130,7 @@ namespace Evlavo
 
         private void PointTrfer_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
-            Point position = e.GetPosition((IInputElement)this.pointtrscreen);
+            Point position = e.GetPosition(this.pointtrscreen);
             if (position.X >= 115.0 && position.X <= 205.0 && (position.Y >= 155.0 && position.Y <= 185.0))
             {
                 if (this.flagreq)
@@ -149,7 +149,7 @@ namespace Evlavo
 
         private void PointTrfer_MouseMove(object sender, MouseEventArgs e)
         {
-            Point position = e.GetPosition((IInputElement)this.pointtrscreen);
+            Point position = e.GetPosition(this.pointtrscreen);
             if (position.X >= 115.0 && position.X <= 205.0 && (position.Y >= 155.0 && position.Y <= 185.0))
             {
                 if (this.flagreq)
@@ -399,13 +399,13 @@ namespace Evlavo
             try
             {
                 BitmapImage bmp = new BitmapImage(new Uri("c:\\EvlavoClient\\PointTransfer.jpg"));
-                this.PointTrbg.Source = (ImageSource)bmp ;
+                this.PointTrbg.Source = bmp ;
                 
                 BitmapImage bmp1 = new BitmapImage(new Uri("c:\\EvlavoClient\\TransferGlow.jpg"));
-                this.tranferglow.Source = (ImageSource)bmp1;
+                this.tranferglow.Source = bmp1;
                 
                 BitmapImage bmp2 = new BitmapImage(new Uri("c:\\EvlavoClient\\TransferCloseGlow.jpg"));
-                this.closeglow.Source = (ImageSource)bmp2;
+                this.closeglow.Source = bmp2;
             }
             catch (Exception ex)
             {

@@ -53,7 +53,7 @@ namespace Evlavo
                     // multiplier is 36 divided by the count of numbers covered, so a straight bet
                     // of 5 shows as 5 x 36 = 180 points.
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
 
                 }
                 else if (pt.X >= 34 && pt.X <= 65 && pt.Y >= 507 && pt.Y <= 525)
@@ -65,7 +65,7 @@ namespace Evlavo
                     imgbetbtnglow[0].Visibility = Visibility.Visible;
                     imgbetbtnglow[37].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 34 && pt.X <= 65 && pt.Y >= 462 && pt.Y <= 480)
                 {
@@ -73,7 +73,7 @@ namespace Evlavo
                     this.Cursor = Cursors.Hand;
                     imgbetbtnglow[37].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 69 && pt.X <= 102 && pt.Y >= 598 && pt.Y <= 616)
                 {
@@ -90,7 +90,7 @@ namespace Evlavo
                     // Five cells are lit, 0, 1, 2, 3 and 37. 36 / 5 gives 7.2, and the text shows
                     // the whole part, 7.
                     txtMessage.Text = "This is Five Number Bet Win Points = Bet x 7";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 69 && pt.X <= 102 && pt.Y >= 568 && pt.Y <= 586)
                 {
@@ -99,7 +99,7 @@ namespace Evlavo
                     imgbetbtnglow[0].Visibility = Visibility.Visible;
                     imgbetbtnglow[1].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 69 && pt.X <= 102 && pt.Y >= 537 && pt.Y <= 555)
                 {
@@ -110,7 +110,7 @@ namespace Evlavo
                     imgbetbtnglow[2].Visibility = Visibility.Visible;
                     // Three cells are lit, so the x12 text is 36 / 3.
                     txtMessage.Text = "This is Street Bet Win Points = Bet x 12";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 69 && pt.X <= 102 && pt.Y >= 506 && pt.Y <= 524)
                 {
@@ -122,7 +122,7 @@ namespace Evlavo
                     imgbetbtnglow[2].Visibility = Visibility.Visible;
                     imgbetbtnglow[37].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Street Bet Win Points = Bet x 12";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
 
                 }
                 else if (pt.X >= 69 && pt.X <= 102 && pt.Y >= 477 && pt.Y <= 495)
@@ -133,7 +133,7 @@ namespace Evlavo
                     imgbetbtnglow[3].Visibility = Visibility.Visible;
                     imgbetbtnglow[37].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Street Bet Win Points = Bet x 12";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 69 && pt.X <= 100 && pt.Y >= 448 && pt.Y <= 466)
                 {
@@ -144,7 +144,7 @@ namespace Evlavo
                     imgbetbtnglow[3].Visibility = Visibility.Visible;
                     imgbetbtnglow[37].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
 
                 }
                 else if (pt.X >= 105 && pt.X <= 136 && pt.Y >= 598 && pt.Y <= 616)
@@ -162,7 +162,7 @@ namespace Evlavo
                     imgbetbtnglow[2].Visibility = Visibility.Visible;
                     imgbetbtnglow[3].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Street Bet Win Points = Bet x 12";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 105 && pt.X <= 136 && pt.Y >= 568 && pt.Y <= 586)
                 {
@@ -172,7 +172,7 @@ namespace Evlavo
                     this.Cursor = Cursors.Hand;
                     imgbetbtnglow[1].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 105 && pt.X <= 136 && pt.Y >= 537 && pt.Y <= 555)
                 {
@@ -183,7 +183,7 @@ namespace Evlavo
                     imgbetbtnglow[1].Visibility = Visibility.Visible;
                     imgbetbtnglow[2].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 105 && pt.X <= 136 && pt.Y >= 506 && pt.Y <= 524)
                 {
@@ -191,7 +191,7 @@ namespace Evlavo
                     this.Cursor = Cursors.Hand;
                     imgbetbtnglow[2].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 105 && pt.X <= 136 && pt.Y >= 477 && pt.Y <= 495)
                 {
@@ -200,7 +200,7 @@ namespace Evlavo
                     imgbetbtnglow[2].Visibility = Visibility.Visible;
                     imgbetbtnglow[3].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 105 && pt.X <= 136 && pt.Y >= 448 && pt.Y <= 466)
                 {
@@ -208,7 +208,7 @@ namespace Evlavo
                     this.Cursor = Cursors.Hand;
                     imgbetbtnglow[3].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 140 && pt.X <= 171 && pt.Y >= 598 && pt.Y <= 616)
                 {
@@ -225,7 +225,7 @@ namespace Evlavo
                     imgbetbtnglow[6].Visibility = Visibility.Visible;
                     // Six cells are lit, 1 to 6, so the x6 text is 36 / 6.
                     txtMessage.Text = "This is Line Bet Win Points = Bet x 6";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 140 && pt.X <= 171 && pt.Y >= 568 && pt.Y <= 586)
                 {
@@ -234,7 +234,7 @@ namespace Evlavo
                     imgbetbtnglow[1].Visibility = Visibility.Visible;
                     imgbetbtnglow[4].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 140 && pt.X <= 171 && pt.Y >= 537 && pt.Y <= 555)
                 {
@@ -247,7 +247,7 @@ namespace Evlavo
                     imgbetbtnglow[4].Visibility = Visibility.Visible;
                     imgbetbtnglow[5].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Square Bet Win Points = Bet x 9";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 140 && pt.X <= 171 && pt.Y >= 506 && pt.Y <= 524)
                 {
@@ -256,7 +256,7 @@ namespace Evlavo
                     imgbetbtnglow[2].Visibility = Visibility.Visible;
                     imgbetbtnglow[5].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 140 && pt.X <= 171 && pt.Y >= 477 && pt.Y <= 495)
                 {
@@ -267,7 +267,7 @@ namespace Evlavo
                     imgbetbtnglow[5].Visibility = Visibility.Visible;
                     imgbetbtnglow[6].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Square Bet Win Points = Bet x 9";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 140 && pt.X <= 171 && pt.Y >= 448 && pt.Y <= 466)
                 {
@@ -276,7 +276,7 @@ namespace Evlavo
                     imgbetbtnglow[3].Visibility = Visibility.Visible;
                     imgbetbtnglow[6].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 176 && pt.X <= 207 && pt.Y >= 598 && pt.Y <= 616)
                 {
@@ -289,7 +289,7 @@ namespace Evlavo
                     imgbetbtnglow[5].Visibility = Visibility.Visible;
                     imgbetbtnglow[6].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Street Bet Win Points = Bet x 12";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 176 && pt.X <= 207 && pt.Y >= 568 && pt.Y <= 586)
                 {
@@ -297,7 +297,7 @@ namespace Evlavo
                     this.Cursor = Cursors.Hand;
                     imgbetbtnglow[4].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 176 && pt.X <= 207 && pt.Y >= 537 && pt.Y <= 555)
                 {
@@ -306,7 +306,7 @@ namespace Evlavo
                     imgbetbtnglow[4].Visibility = Visibility.Visible;
                     imgbetbtnglow[5].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 176 && pt.X <= 207 && pt.Y >= 506 && pt.Y <= 524)
                 {
@@ -314,7 +314,7 @@ namespace Evlavo
                     this.Cursor = Cursors.Hand;
                     imgbetbtnglow[5].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
 
                 }
                 else if (pt.X >= 176 && pt.X <= 207 && pt.Y >= 477 && pt.Y <= 495)
@@ -324,7 +324,7 @@ namespace Evlavo
                     imgbetbtnglow[5].Visibility = Visibility.Visible;
                     imgbetbtnglow[6].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 176 && pt.X <= 207 && pt.Y >= 448 && pt.Y <= 466)
                 {
@@ -333,7 +333,7 @@ namespace Evlavo
                     imgbetbtnglow[6].Visibility = Visibility.Visible;
 
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 208 && pt.X <= 239 && pt.Y >= 598 && pt.Y <= 616)
                 {
@@ -349,7 +349,7 @@ namespace Evlavo
                     imgbetbtnglow[8].Visibility = Visibility.Visible;
                     imgbetbtnglow[9].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Line Bet Win Points = Bet x 6";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 208 && pt.X <= 239 && pt.Y >= 568 && pt.Y <= 586)
                 {
@@ -358,7 +358,7 @@ namespace Evlavo
                     imgbetbtnglow[4].Visibility = Visibility.Visible;
                     imgbetbtnglow[7].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 208 && pt.X <= 239 && pt.Y >= 537 && pt.Y <= 555)
                 {
@@ -369,7 +369,7 @@ namespace Evlavo
                     imgbetbtnglow[7].Visibility = Visibility.Visible;
                     imgbetbtnglow[8].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Square Bet Win Points = Bet x 9";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 208 && pt.X <= 239 && pt.Y >= 506 && pt.Y <= 524)
                 {
@@ -378,7 +378,7 @@ namespace Evlavo
                     imgbetbtnglow[5].Visibility = Visibility.Visible;
                     imgbetbtnglow[8].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 208 && pt.X <= 239 && pt.Y >= 477 && pt.Y <= 495)
                 {
@@ -389,7 +389,7 @@ namespace Evlavo
                     imgbetbtnglow[8].Visibility = Visibility.Visible;
                     imgbetbtnglow[9].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Square Bet Win Points = Bet x 9";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 208 && pt.X <= 239 && pt.Y >= 448 && pt.Y <= 466)
                 {
@@ -398,7 +398,7 @@ namespace Evlavo
                     imgbetbtnglow[6].Visibility = Visibility.Visible;
                     imgbetbtnglow[9].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 248 && pt.X <= 279 && pt.Y >= 598 && pt.Y <= 616)
                 {
@@ -409,7 +409,7 @@ namespace Evlavo
                     imgbetbtnglow[8].Visibility = Visibility.Visible;
                     imgbetbtnglow[9].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Street Bet Win Points = Bet x 12";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
 
                 else if (pt.X >= 248 && pt.X <= 279 && pt.Y >= 568 && pt.Y <= 586)
@@ -418,7 +418,7 @@ namespace Evlavo
                     this.Cursor = Cursors.Hand;
                     imgbetbtnglow[7].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
 
                 else if (pt.X >= 248 && pt.X <= 279 && pt.Y >= 537 && pt.Y <= 555)
@@ -428,7 +428,7 @@ namespace Evlavo
                     imgbetbtnglow[7].Visibility = Visibility.Visible;
                     imgbetbtnglow[8].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 248 && pt.X <= 279 && pt.Y >= 506 && pt.Y <= 524)
                 {
@@ -436,7 +436,7 @@ namespace Evlavo
                     this.Cursor = Cursors.Hand;
                     imgbetbtnglow[8].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 248 && pt.X <= 279 && pt.Y >= 477 && pt.Y <= 495)
                 {
@@ -445,7 +445,7 @@ namespace Evlavo
                     imgbetbtnglow[8].Visibility = Visibility.Visible;
                     imgbetbtnglow[9].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 248 && pt.X <= 279 && pt.Y >= 448 && pt.Y <= 466)
                 {
@@ -453,7 +453,7 @@ namespace Evlavo
                     this.Cursor = Cursors.Hand;
                     imgbetbtnglow[9].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 284 && pt.X <= 315 && pt.Y >= 598 && pt.Y <= 616)
                 {
@@ -466,7 +466,7 @@ namespace Evlavo
                     imgbetbtnglow[11].Visibility = Visibility.Visible;
                     imgbetbtnglow[12].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Line Bet Win Points = Bet x 6";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 284 && pt.X <= 315 && pt.Y >= 568 && pt.Y <= 586)
                 {
@@ -475,7 +475,7 @@ namespace Evlavo
                     imgbetbtnglow[7].Visibility = Visibility.Visible;
                     imgbetbtnglow[10].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 284 && pt.X <= 315 && pt.Y >= 537 && pt.Y <= 555)
                 {
@@ -486,7 +486,7 @@ namespace Evlavo
                     imgbetbtnglow[10].Visibility = Visibility.Visible;
                     imgbetbtnglow[11].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Square Bet Win Points = Bet x 9";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 284 && pt.X <= 315 && pt.Y >= 506 && pt.Y <= 524)
                 {
@@ -495,7 +495,7 @@ namespace Evlavo
                     imgbetbtnglow[8].Visibility = Visibility.Visible;
                     imgbetbtnglow[11].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 284 && pt.X <= 315 && pt.Y >= 477 && pt.Y <= 495)
                 {
@@ -506,7 +506,7 @@ namespace Evlavo
                     imgbetbtnglow[11].Visibility = Visibility.Visible;
                     imgbetbtnglow[12].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Square Bet Win Points = Bet x 9";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 284 && pt.X <= 315 && pt.Y >= 448 && pt.Y <= 466)
                 {
@@ -515,7 +515,7 @@ namespace Evlavo
                     imgbetbtnglow[9].Visibility = Visibility.Visible;
                     imgbetbtnglow[12].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 319 && pt.X <= 350 && pt.Y >= 598 && pt.Y <= 616)
                 {
@@ -525,7 +525,7 @@ namespace Evlavo
                     imgbetbtnglow[11].Visibility = Visibility.Visible;
                     imgbetbtnglow[12].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Street Bet Win Points = Bet x 12";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 319 && pt.X <= 350 && pt.Y >= 568 && pt.Y <= 586)
                 {
@@ -533,7 +533,7 @@ namespace Evlavo
                     this.Cursor = Cursors.Hand;
                     imgbetbtnglow[10].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 319 && pt.X <= 350 && pt.Y >= 537 && pt.Y <= 555)
                 {
@@ -542,7 +542,7 @@ namespace Evlavo
                     imgbetbtnglow[10].Visibility = Visibility.Visible;
                     imgbetbtnglow[11].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 319 && pt.X <= 350 && pt.Y >= 506 && pt.Y <= 524)
                 {
@@ -550,7 +550,7 @@ namespace Evlavo
                     this.Cursor = Cursors.Hand;
                     imgbetbtnglow[11].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 319 && pt.X <= 350 && pt.Y >= 477 && pt.Y <= 495)
                 {
@@ -559,7 +559,7 @@ namespace Evlavo
                     imgbetbtnglow[11].Visibility = Visibility.Visible;
                     imgbetbtnglow[12].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 319 && pt.X <= 350 && pt.Y >= 448 && pt.Y <= 466)
                 {
@@ -567,7 +567,7 @@ namespace Evlavo
                     this.Cursor = Cursors.Hand;
                     imgbetbtnglow[12].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 355 && pt.X <= 386 && pt.Y >= 598 && pt.Y <= 616)
                 {
@@ -580,7 +580,7 @@ namespace Evlavo
                     imgbetbtnglow[14].Visibility = Visibility.Visible;
                     imgbetbtnglow[15].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Line Bet Win Points = Bet x 6";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 355 && pt.X <= 386 && pt.Y >= 568 && pt.Y <= 586)
                 {
@@ -589,7 +589,7 @@ namespace Evlavo
                     imgbetbtnglow[10].Visibility = Visibility.Visible;
                     imgbetbtnglow[13].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 355 && pt.X <= 386 && pt.Y >= 537 && pt.Y <= 555)
                 {
@@ -600,7 +600,7 @@ namespace Evlavo
                     imgbetbtnglow[13].Visibility = Visibility.Visible;
                     imgbetbtnglow[14].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Square Bet Win Points = Bet x 9";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 355 && pt.X <= 386 && pt.Y >= 506 && pt.Y <= 524)
                 {
@@ -609,7 +609,7 @@ namespace Evlavo
                     imgbetbtnglow[11].Visibility = Visibility.Visible;
                     imgbetbtnglow[14].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 355 && pt.X <= 386 && pt.Y >= 477 && pt.Y <= 495)
                 {
@@ -620,7 +620,7 @@ namespace Evlavo
                     imgbetbtnglow[14].Visibility = Visibility.Visible;
                     imgbetbtnglow[15].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Square Bet Win Points = Bet x 9";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 355 && pt.X <= 386 && pt.Y >= 448 && pt.Y <= 466)
                 {
@@ -629,7 +629,7 @@ namespace Evlavo
                     imgbetbtnglow[12].Visibility = Visibility.Visible;
                     imgbetbtnglow[15].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 391 && pt.X <= 422 && pt.Y >= 598 && pt.Y <= 616)
                 {
@@ -639,7 +639,7 @@ namespace Evlavo
                     imgbetbtnglow[14].Visibility = Visibility.Visible;
                     imgbetbtnglow[15].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Street Bet Win Points = Bet x 12";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 391 && pt.X <= 422 && pt.Y >= 568 && pt.Y <= 586)
                 {
@@ -647,7 +647,7 @@ namespace Evlavo
                     this.Cursor = Cursors.Hand;
                     imgbetbtnglow[13].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 391 && pt.X <= 422 && pt.Y >= 537 && pt.Y <= 555)
                 {
@@ -656,7 +656,7 @@ namespace Evlavo
                     imgbetbtnglow[13].Visibility = Visibility.Visible;
                     imgbetbtnglow[14].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 391 && pt.X <= 422 && pt.Y >= 506 && pt.Y <= 524)
                 {
@@ -664,7 +664,7 @@ namespace Evlavo
                     this.Cursor = Cursors.Hand;
                     imgbetbtnglow[14].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 391 && pt.X <= 422 && pt.Y >= 477 && pt.Y <= 495)
                 {
@@ -673,7 +673,7 @@ namespace Evlavo
                     imgbetbtnglow[14].Visibility = Visibility.Visible;
                     imgbetbtnglow[15].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 391 && pt.X <= 422 && pt.Y >= 448 && pt.Y <= 466)
                 {
@@ -681,7 +681,7 @@ namespace Evlavo
                     this.Cursor = Cursors.Hand;
                     imgbetbtnglow[15].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 427 && pt.X <= 458 && pt.Y >= 598 && pt.Y <= 616)
                 {
@@ -694,7 +694,7 @@ namespace Evlavo
                     imgbetbtnglow[17].Visibility = Visibility.Visible;
                     imgbetbtnglow[18].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Line Bet Win Points = Bet x 6";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 427 && pt.X <= 458 && pt.Y >= 568 && pt.Y <= 586)
                 {
@@ -703,7 +703,7 @@ namespace Evlavo
                     imgbetbtnglow[13].Visibility = Visibility.Visible;
                     imgbetbtnglow[16].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 427 && pt.X <= 458 && pt.Y >= 537 && pt.Y <= 555)
                 {
@@ -714,7 +714,7 @@ namespace Evlavo
                     imgbetbtnglow[16].Visibility = Visibility.Visible;
                     imgbetbtnglow[17].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Square Bet Win Points = Bet x 9";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 427 && pt.X <= 458 && pt.Y >= 506 && pt.Y <= 524)
                 {
@@ -723,7 +723,7 @@ namespace Evlavo
                     imgbetbtnglow[14].Visibility = Visibility.Visible;
                     imgbetbtnglow[17].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 427 && pt.X <= 458 && pt.Y >= 477 && pt.Y <= 495)
                 {
@@ -734,7 +734,7 @@ namespace Evlavo
                     imgbetbtnglow[17].Visibility = Visibility.Visible;
                     imgbetbtnglow[18].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Square Bet Win Points = Bet x 9";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 427 && pt.X <= 458 && pt.Y >= 448 && pt.Y <= 466)
                 {
@@ -743,7 +743,7 @@ namespace Evlavo
                     imgbetbtnglow[15].Visibility = Visibility.Visible;
                     imgbetbtnglow[18].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 463 && pt.X <= 494 && pt.Y >= 598 && pt.Y <= 616)
                 {
@@ -753,7 +753,7 @@ namespace Evlavo
                     imgbetbtnglow[17].Visibility = Visibility.Visible;
                     imgbetbtnglow[18].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Street Bet Win Points = Bet x 12";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 463 && pt.X <= 494 && pt.Y >= 568 && pt.Y <= 586)
                 {
@@ -761,7 +761,7 @@ namespace Evlavo
                     this.Cursor = Cursors.Hand;
                     imgbetbtnglow[16].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 463 && pt.X <= 494 && pt.Y >= 537 && pt.Y <= 555)
                 {
@@ -770,7 +770,7 @@ namespace Evlavo
                     imgbetbtnglow[16].Visibility = Visibility.Visible;
                     imgbetbtnglow[17].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 463 && pt.X <= 494 && pt.Y >= 506 && pt.Y <= 524)
                 {
@@ -780,7 +780,7 @@ namespace Evlavo
                     this.Cursor = Cursors.Hand;
                     imgbetbtnglow[17].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 463 && pt.X <= 494 && pt.Y >= 477 && pt.Y <= 495)
                 {
@@ -789,7 +789,7 @@ namespace Evlavo
                     imgbetbtnglow[17].Visibility = Visibility.Visible;
                     imgbetbtnglow[18].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 463 && pt.X <= 494 && pt.Y >= 448 && pt.Y <= 466)
                 {
@@ -797,7 +797,7 @@ namespace Evlavo
                     this.Cursor = Cursors.Hand;
                     imgbetbtnglow[18].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 499 && pt.X <= 530 && pt.Y >= 598 && pt.Y <= 616)
                 {
@@ -810,7 +810,7 @@ namespace Evlavo
                     imgbetbtnglow[20].Visibility = Visibility.Visible;
                     imgbetbtnglow[21].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Line Bet Win Points = Bet x 6";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 499 && pt.X <= 530 && pt.Y >= 568 && pt.Y <= 586)
                 {
@@ -819,7 +819,7 @@ namespace Evlavo
                     imgbetbtnglow[16].Visibility = Visibility.Visible;
                     imgbetbtnglow[19].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 499 && pt.X <= 530 && pt.Y >= 537 && pt.Y <= 555)
                 {
@@ -830,7 +830,7 @@ namespace Evlavo
                     imgbetbtnglow[19].Visibility = Visibility.Visible;
                     imgbetbtnglow[20].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Square Bet Win Points = Bet x 9";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 499 && pt.X <= 530 && pt.Y >= 506 && pt.Y <= 524)
                 {
@@ -839,7 +839,7 @@ namespace Evlavo
                     imgbetbtnglow[17].Visibility = Visibility.Visible;
                     imgbetbtnglow[20].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 499 && pt.X <= 530 && pt.Y >= 477 && pt.Y <= 495)
                 {
@@ -850,7 +850,7 @@ namespace Evlavo
                     imgbetbtnglow[20].Visibility = Visibility.Visible;
                     imgbetbtnglow[21].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Square Bet Win Points = Bet x 9";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 499 && pt.X <= 530 && pt.Y >= 448 && pt.Y <= 466)
                 {
@@ -859,7 +859,7 @@ namespace Evlavo
                     imgbetbtnglow[18].Visibility = Visibility.Visible;
                     imgbetbtnglow[21].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 535 && pt.X <= 566 && pt.Y >= 598 && pt.Y <= 616)
                 {
@@ -869,7 +869,7 @@ namespace Evlavo
                     imgbetbtnglow[20].Visibility = Visibility.Visible;
                     imgbetbtnglow[21].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Street Bet Win Points = Bet x 12";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 535 && pt.X <= 566 && pt.Y >= 568 && pt.Y <= 586)
                 {
@@ -877,7 +877,7 @@ namespace Evlavo
                     this.Cursor = Cursors.Hand;
                     imgbetbtnglow[19].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 535 && pt.X <= 566 && pt.Y >= 537 && pt.Y <= 555)
                 {
@@ -886,7 +886,7 @@ namespace Evlavo
                     imgbetbtnglow[19].Visibility = Visibility.Visible;
                     imgbetbtnglow[20].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 535 && pt.X <= 566 && pt.Y >= 506 && pt.Y <= 524)
                 {
@@ -894,7 +894,7 @@ namespace Evlavo
                     this.Cursor = Cursors.Hand;
                     imgbetbtnglow[20].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 535 && pt.X <= 566 && pt.Y >= 477 && pt.Y <= 495)
                 {
@@ -903,7 +903,7 @@ namespace Evlavo
                     imgbetbtnglow[20].Visibility = Visibility.Visible;
                     imgbetbtnglow[21].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 535 && pt.X <= 566 && pt.Y >= 448 && pt.Y <= 466)
                 {
@@ -911,7 +911,7 @@ namespace Evlavo
                     this.Cursor = Cursors.Hand;
                     imgbetbtnglow[21].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 571 && pt.X <= 602 && pt.Y >= 598 && pt.Y <= 616)
                 {
@@ -924,7 +924,7 @@ namespace Evlavo
                     imgbetbtnglow[23].Visibility = Visibility.Visible;
                     imgbetbtnglow[24].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Line Bet Win Points = Bet x 6";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 571 && pt.X <= 602 && pt.Y >= 568 && pt.Y <= 586)
                 {
@@ -933,7 +933,7 @@ namespace Evlavo
                     imgbetbtnglow[19].Visibility = Visibility.Visible;
                     imgbetbtnglow[22].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 571 && pt.X <= 602 && pt.Y >= 537 && pt.Y <= 555)
                 {
@@ -944,7 +944,7 @@ namespace Evlavo
                     imgbetbtnglow[22].Visibility = Visibility.Visible;
                     imgbetbtnglow[23].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Square Bet Win Points = Bet x 9";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 571 && pt.X <= 602 && pt.Y >= 506 && pt.Y <= 524)
                 {
@@ -953,7 +953,7 @@ namespace Evlavo
                     imgbetbtnglow[20].Visibility = Visibility.Visible;
                     imgbetbtnglow[23].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 571 && pt.X <= 602 && pt.Y >= 477 && pt.Y <= 495)
                 {
@@ -964,7 +964,7 @@ namespace Evlavo
                     imgbetbtnglow[23].Visibility = Visibility.Visible;
                     imgbetbtnglow[24].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Square Bet Win Points = Bet x 9";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 571 && pt.X <= 602 && pt.Y >= 448 && pt.Y <= 466)
                 {
@@ -973,7 +973,7 @@ namespace Evlavo
                     imgbetbtnglow[21].Visibility = Visibility.Visible;
                     imgbetbtnglow[24].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 607 && pt.X <= 638 && pt.Y >= 598 && pt.Y <= 616)
                 {
@@ -983,7 +983,7 @@ namespace Evlavo
                     imgbetbtnglow[23].Visibility = Visibility.Visible;
                     imgbetbtnglow[24].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Street Bet Win Points = Bet x 12";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 607 && pt.X <= 638 && pt.Y >= 568 && pt.Y <= 586)
                 {
@@ -991,7 +991,7 @@ namespace Evlavo
                     this.Cursor = Cursors.Hand;
                     imgbetbtnglow[22].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 607 && pt.X <= 638 && pt.Y >= 537 && pt.Y <= 555)
                 {
@@ -1000,7 +1000,7 @@ namespace Evlavo
                     imgbetbtnglow[22].Visibility = Visibility.Visible;
                     imgbetbtnglow[23].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 607 && pt.X <= 638 && pt.Y >= 506 && pt.Y <= 524)
                 {
@@ -1008,7 +1008,7 @@ namespace Evlavo
                     this.Cursor = Cursors.Hand;
                     imgbetbtnglow[23].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 607 && pt.X <= 638 && pt.Y >= 477 && pt.Y <= 495)
                 {
@@ -1017,7 +1017,7 @@ namespace Evlavo
                     imgbetbtnglow[23].Visibility = Visibility.Visible;
                     imgbetbtnglow[24].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 607 && pt.X <= 638 && pt.Y >= 448 && pt.Y <= 466)
                 {
@@ -1025,7 +1025,7 @@ namespace Evlavo
                     this.Cursor = Cursors.Hand;
                     imgbetbtnglow[24].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 642 && pt.X <= 673 && pt.Y >= 598 && pt.Y <= 616)
                 {
@@ -1038,7 +1038,7 @@ namespace Evlavo
                     imgbetbtnglow[26].Visibility = Visibility.Visible;
                     imgbetbtnglow[27].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Line Bet Win Points = Bet x 6";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 642 && pt.X <= 673 && pt.Y >= 568 && pt.Y <= 586)
                 {
@@ -1047,7 +1047,7 @@ namespace Evlavo
                     imgbetbtnglow[22].Visibility = Visibility.Visible;
                     imgbetbtnglow[25].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 642 && pt.X <= 673 && pt.Y >= 537 && pt.Y <= 555)
                 {
@@ -1058,7 +1058,7 @@ namespace Evlavo
                     imgbetbtnglow[25].Visibility = Visibility.Visible;
                     imgbetbtnglow[26].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Square Bet Win Points = Bet x 9";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 642 && pt.X <= 673 && pt.Y >= 506 && pt.Y <= 524)
                 {
@@ -1067,7 +1067,7 @@ namespace Evlavo
                     imgbetbtnglow[23].Visibility = Visibility.Visible;
                     imgbetbtnglow[26].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 642 && pt.X <= 673 && pt.Y >= 477 && pt.Y <= 495)
                 {
@@ -1078,7 +1078,7 @@ namespace Evlavo
                     imgbetbtnglow[26].Visibility = Visibility.Visible;
                     imgbetbtnglow[27].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Square Bet Win Points = Bet x 9";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 642 && pt.X <= 673 && pt.Y >= 448 && pt.Y <= 466)
                 {
@@ -1087,7 +1087,7 @@ namespace Evlavo
                     imgbetbtnglow[24].Visibility = Visibility.Visible;
                     imgbetbtnglow[27].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 678 && pt.X <= 709 && pt.Y >= 598 && pt.Y <= 616)
                 {
@@ -1097,7 +1097,7 @@ namespace Evlavo
                     imgbetbtnglow[26].Visibility = Visibility.Visible;
                     imgbetbtnglow[27].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Street Bet Win Points = Bet x 12";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 678 && pt.X <= 709 && pt.Y >= 568 && pt.Y <= 586)
                 {
@@ -1105,7 +1105,7 @@ namespace Evlavo
                     this.Cursor = Cursors.Hand;
                     imgbetbtnglow[25].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 678 && pt.X <= 709 && pt.Y >= 537 && pt.Y <= 555)
                 {
@@ -1114,7 +1114,7 @@ namespace Evlavo
                     imgbetbtnglow[25].Visibility = Visibility.Visible;
                     imgbetbtnglow[26].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 678 && pt.X <= 709 && pt.Y >= 506 && pt.Y <= 524)
                 {
@@ -1122,7 +1122,7 @@ namespace Evlavo
                     this.Cursor = Cursors.Hand;
                     imgbetbtnglow[26].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 678 && pt.X <= 709 && pt.Y >= 477 && pt.Y <= 495)
                 {
@@ -1131,7 +1131,7 @@ namespace Evlavo
                     imgbetbtnglow[26].Visibility = Visibility.Visible;
                     imgbetbtnglow[27].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 678 && pt.X <= 709 && pt.Y >= 448 && pt.Y <= 466)
                 {
@@ -1139,7 +1139,7 @@ namespace Evlavo
                     this.Cursor = Cursors.Hand;
                     imgbetbtnglow[27].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 714 && pt.X <= 745 && pt.Y >= 598 && pt.Y <= 616)
                 {
@@ -1152,7 +1152,7 @@ namespace Evlavo
                     imgbetbtnglow[29].Visibility = Visibility.Visible;
                     imgbetbtnglow[30].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Line Bet Win Points = Bet x 6";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 714 && pt.X <= 745 && pt.Y >= 568 && pt.Y <= 586)
                 {
@@ -1161,7 +1161,7 @@ namespace Evlavo
                     imgbetbtnglow[25].Visibility = Visibility.Visible;
                     imgbetbtnglow[28].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 714 && pt.X <= 745 && pt.Y >= 537 && pt.Y <= 555)
                 {
@@ -1172,7 +1172,7 @@ namespace Evlavo
                     imgbetbtnglow[28].Visibility = Visibility.Visible;
                     imgbetbtnglow[29].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Square Bet Win Points = Bet x 9";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 714 && pt.X <= 745 && pt.Y >= 506 && pt.Y <= 524)
                 {
@@ -1181,7 +1181,7 @@ namespace Evlavo
                     imgbetbtnglow[26].Visibility = Visibility.Visible;
                     imgbetbtnglow[29].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 714 && pt.X <= 745 && pt.Y >= 477 && pt.Y <= 495)
                 {
@@ -1192,7 +1192,7 @@ namespace Evlavo
                     imgbetbtnglow[29].Visibility = Visibility.Visible;
                     imgbetbtnglow[30].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Square Bet Win Points = Bet x 9";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 714 && pt.X <= 745 && pt.Y >= 448 && pt.Y <= 466)
                 {
@@ -1201,7 +1201,7 @@ namespace Evlavo
                     imgbetbtnglow[27].Visibility = Visibility.Visible;
                     imgbetbtnglow[30].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 750 && pt.X <= 781 && pt.Y >= 598 && pt.Y <= 616)
                 {
@@ -1211,7 +1211,7 @@ namespace Evlavo
                     imgbetbtnglow[29].Visibility = Visibility.Visible;
                     imgbetbtnglow[30].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Street Bet Win Points = Bet x 12";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 750 && pt.X <= 781 && pt.Y >= 568 && pt.Y <= 586)
                 {
@@ -1219,7 +1219,7 @@ namespace Evlavo
                     this.Cursor = Cursors.Hand;
                     imgbetbtnglow[28].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 750 && pt.X <= 781 && pt.Y >= 537 && pt.Y <= 555)
                 {
@@ -1228,7 +1228,7 @@ namespace Evlavo
                     imgbetbtnglow[28].Visibility = Visibility.Visible;
                     imgbetbtnglow[29].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 750 && pt.X <= 781 && pt.Y >= 506 && pt.Y <= 524)
                 {
@@ -1236,7 +1236,7 @@ namespace Evlavo
                     this.Cursor = Cursors.Hand;
                     imgbetbtnglow[29].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 750 && pt.X <= 781 && pt.Y >= 477 && pt.Y <= 495)
                 {
@@ -1245,7 +1245,7 @@ namespace Evlavo
                     imgbetbtnglow[29].Visibility = Visibility.Visible;
                     imgbetbtnglow[30].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 750 && pt.X <= 781 && pt.Y >= 448 && pt.Y <= 466)
                 {
@@ -1253,7 +1253,7 @@ namespace Evlavo
                     this.Cursor = Cursors.Hand;
                     imgbetbtnglow[30].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 786 && pt.X <= 817 && pt.Y >= 598 && pt.Y <= 616)
                 {
@@ -1266,7 +1266,7 @@ namespace Evlavo
                     imgbetbtnglow[32].Visibility = Visibility.Visible;
                     imgbetbtnglow[33].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Line Bet Win Points = Bet x 6";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 786 && pt.X <= 817 && pt.Y >= 568 && pt.Y <= 586)
                 {
@@ -1275,7 +1275,7 @@ namespace Evlavo
                     imgbetbtnglow[28].Visibility = Visibility.Visible;
                     imgbetbtnglow[31].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 786 && pt.X <= 817 && pt.Y >= 537 && pt.Y <= 555)
                 {
@@ -1286,7 +1286,7 @@ namespace Evlavo
                     imgbetbtnglow[31].Visibility = Visibility.Visible;
                     imgbetbtnglow[32].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Square Bet Win Points = Bet x 9";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 786 && pt.X <= 817 && pt.Y >= 506 && pt.Y <= 524)
                 {
@@ -1295,7 +1295,7 @@ namespace Evlavo
                     imgbetbtnglow[29].Visibility = Visibility.Visible;
                     imgbetbtnglow[32].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 786 && pt.X <= 817 && pt.Y >= 477 && pt.Y <= 495)
                 {
@@ -1306,7 +1306,7 @@ namespace Evlavo
                     imgbetbtnglow[32].Visibility = Visibility.Visible;
                     imgbetbtnglow[33].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Square Bet Win Points = Bet x 9";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 786 && pt.X <= 817 && pt.Y >= 448 && pt.Y <= 466)
                 {
@@ -1315,7 +1315,7 @@ namespace Evlavo
                     imgbetbtnglow[30].Visibility = Visibility.Visible;
                     imgbetbtnglow[33].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 822 && pt.X <= 853 && pt.Y >= 598 && pt.Y <= 616)
                 {
@@ -1325,7 +1325,7 @@ namespace Evlavo
                     imgbetbtnglow[32].Visibility = Visibility.Visible;
                     imgbetbtnglow[33].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Street Bet Win Points = Bet x 12";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 822 && pt.X <= 853 && pt.Y >= 568 && pt.Y <= 586)
                 {
@@ -1333,7 +1333,7 @@ namespace Evlavo
                     this.Cursor = Cursors.Hand;
                     imgbetbtnglow[31].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 822 && pt.X <= 853 && pt.Y >= 537 && pt.Y <= 555)
                 {
@@ -1342,7 +1342,7 @@ namespace Evlavo
                     imgbetbtnglow[31].Visibility = Visibility.Visible;
                     imgbetbtnglow[32].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 822 && pt.X <= 853 && pt.Y >= 506 && pt.Y <= 524)
                 {
@@ -1350,7 +1350,7 @@ namespace Evlavo
                     this.Cursor = Cursors.Hand;
                     imgbetbtnglow[32].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 822 && pt.X <= 853 && pt.Y >= 477 && pt.Y <= 495)
                 {
@@ -1359,7 +1359,7 @@ namespace Evlavo
                     imgbetbtnglow[32].Visibility = Visibility.Visible;
                     imgbetbtnglow[33].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 822 && pt.X <= 853 && pt.Y >= 448 && pt.Y <= 466)
                 {
@@ -1367,7 +1367,7 @@ namespace Evlavo
                     this.Cursor = Cursors.Hand;
                     imgbetbtnglow[33].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 858 && pt.X <= 889 && pt.Y >= 598 && pt.Y <= 616)
                 {
@@ -1380,7 +1380,7 @@ namespace Evlavo
                     imgbetbtnglow[35].Visibility = Visibility.Visible;
                     imgbetbtnglow[36].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Line Bet Win Points = Bet x 6";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
 
                 }
                 else if (pt.X >= 858 && pt.X <= 889 && pt.Y >= 568 && pt.Y <= 586)
@@ -1390,7 +1390,7 @@ namespace Evlavo
                     imgbetbtnglow[31].Visibility = Visibility.Visible;
                     imgbetbtnglow[34].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
 
                 }
                 else if (pt.X >= 858 && pt.X <= 889 && pt.Y >= 537 && pt.Y <= 555)
@@ -1402,7 +1402,7 @@ namespace Evlavo
                     imgbetbtnglow[34].Visibility = Visibility.Visible;
                     imgbetbtnglow[35].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Square Bet Win Points = Bet x 9";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
 
                 }
                 else if (pt.X >= 858 && pt.X <= 889 && pt.Y >= 506 && pt.Y <= 524)
@@ -1412,7 +1412,7 @@ namespace Evlavo
                     imgbetbtnglow[32].Visibility = Visibility.Visible;
                     imgbetbtnglow[35].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
 
                 }
                 else if (pt.X >= 858 && pt.X <= 889 && pt.Y >= 477 && pt.Y <= 495)
@@ -1424,7 +1424,7 @@ namespace Evlavo
                     imgbetbtnglow[35].Visibility = Visibility.Visible;
                     imgbetbtnglow[36].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Square Bet Win Points = Bet x 9";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
 
                 }
                 else if (pt.X >= 858 && pt.X <= 889 && pt.Y >= 448 && pt.Y <= 466)
@@ -1434,7 +1434,7 @@ namespace Evlavo
                     imgbetbtnglow[33].Visibility = Visibility.Visible;
                     imgbetbtnglow[36].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
 
                 }
                 else if (pt.X >= 895 && pt.X <= 926 && pt.Y >= 598 && pt.Y <= 616)
@@ -1447,7 +1447,7 @@ namespace Evlavo
                     imgbetbtnglow[35].Visibility = Visibility.Visible;
                     imgbetbtnglow[36].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Street Bet Win Points = Bet x 12";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
 
                 }
                 else if (pt.X >= 895 && pt.X <= 926 && pt.Y >= 568 && pt.Y <= 586)
@@ -1456,7 +1456,7 @@ namespace Evlavo
                     this.Cursor = Cursors.Hand;
                     imgbetbtnglow[34].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 895 && pt.X <= 926 && pt.Y >= 537 && pt.Y <= 555)
                 {
@@ -1465,7 +1465,7 @@ namespace Evlavo
                     imgbetbtnglow[34].Visibility = Visibility.Visible;
                     imgbetbtnglow[35].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 895 && pt.X <= 926 && pt.Y >= 506 && pt.Y <= 524)
                 {
@@ -1473,7 +1473,7 @@ namespace Evlavo
                     this.Cursor = Cursors.Hand;
                     imgbetbtnglow[35].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 895 && pt.X <= 926 && pt.Y >= 477 && pt.Y <= 495)
                 {
@@ -1482,7 +1482,7 @@ namespace Evlavo
                     imgbetbtnglow[35].Visibility = Visibility.Visible;
                     imgbetbtnglow[36].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Split Bet Win Points = Bet x 18";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 895 && pt.X <= 926 && pt.Y >= 448 && pt.Y <= 466)
                 {
@@ -1492,7 +1492,7 @@ namespace Evlavo
                     this.Cursor = Cursors.Hand;
                     imgbetbtnglow[36].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Straight Bet Win Points = Bet x 36";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 964 && pt.X <= 995 && pt.Y >= 568 && pt.Y <= 586)
                 {
@@ -1518,7 +1518,7 @@ namespace Evlavo
                     imgbetbtnglow[49].Visibility = Visibility.Visible;
                     // Twelve cells are covered, so the text shows 36 / 12 = 3.
                     txtMessage.Text = "This is Column Bet Win Points = Bet x 3";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 964 && pt.X <= 995 && pt.Y >= 506 && pt.Y <= 524)
                 {
@@ -1539,7 +1539,7 @@ namespace Evlavo
                     imgbetbtnglow[35].Visibility = Visibility.Visible;
                     imgbetbtnglow[48].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Column Bet Win Points = Bet x 3";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 964 && pt.X <= 995 && pt.Y >= 448 && pt.Y <= 466)
                 {
@@ -1560,7 +1560,7 @@ namespace Evlavo
                     imgbetbtnglow[36].Visibility = Visibility.Visible;
                     imgbetbtnglow[47].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Column Bet Win Points = Bet x 3";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 210 && pt.X <= 241 && pt.Y >= 628 && pt.Y <= 646)
                 {
@@ -1582,7 +1582,7 @@ namespace Evlavo
                     imgbetbtnglow[12].Visibility = Visibility.Visible;
                     imgbetbtnglow[38].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Dozen Bet Win Points = Bet x 3";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 498 && pt.X <= 529 && pt.Y >= 628 && pt.Y <= 646)
                 {
@@ -1603,7 +1603,7 @@ namespace Evlavo
                     imgbetbtnglow[24].Visibility = Visibility.Visible;
                     imgbetbtnglow[39].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Dozen Bet Win Points = Bet x 3";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 786 && pt.X <= 817 && pt.Y >= 628 && pt.Y <= 646)
                 {
@@ -1625,7 +1625,7 @@ namespace Evlavo
                     imgbetbtnglow[36].Visibility = Visibility.Visible;
                     imgbetbtnglow[40].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Dozen Bet Win Points = Bet x 3";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
 
                 else if (pt.X >= 176 && pt.X <= 207 && pt.Y >= 670 && pt.Y <= 688)
@@ -1655,7 +1655,7 @@ namespace Evlavo
                     imgbetbtnglow[18].Visibility = Visibility.Visible;
                     imgbetbtnglow[41].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is 1 to 18 Bet Win Points = Bet x 2";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 319 && pt.X <= 350 && pt.Y >= 670 && pt.Y <= 688)
                 {
@@ -1683,7 +1683,7 @@ namespace Evlavo
 
                     imgbetbtnglow[42].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Even Bet Win Points = Bet x 2";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 438 && pt.X <= 469 && pt.Y >= 670 && pt.Y <= 688)
                 {
@@ -1711,7 +1711,7 @@ namespace Evlavo
                     
                     imgbetbtnglow[43].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Red Bet Win Points = Bet x 2";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Red);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Red);
                 }
                 else if (pt.X >= 555 && pt.X <= 586 && pt.Y >= 670 && pt.Y <= 688)
                 {
@@ -1739,7 +1739,7 @@ namespace Evlavo
                     
                     imgbetbtnglow[44].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Black Bet Win Points = Bet x 2";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 681 && pt.X <= 712 && pt.Y >= 670 && pt.Y <= 688)
                 {
@@ -1767,7 +1767,7 @@ namespace Evlavo
                    
                     imgbetbtnglow[45].Visibility = Visibility.Visible;
                     txtMessage.Text = "This is Odd Bet Win Points = Bet x 2";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
                 else if (pt.X >= 818 && pt.X <= 849 && pt.Y >= 670 && pt.Y <= 688)
                 {
@@ -1794,7 +1794,7 @@ namespace Evlavo
                     imgbetbtnglow[36].Visibility = Visibility.Visible;
                     imgbetbtnglow[46].Visibility = Visibility.Visible;//For the 19 to 36 field
                     txtMessage.Text = "This is 19 to 36 Bet Win Points = Bet x 2";
-                    txtMessage.Foreground = (Brush)new System.Windows.Media.SolidColorBrush(Colors.Blue);
+                    txtMessage.Foreground = new System.Windows.Media.SolidColorBrush(Colors.Blue);
                 }
 
 
