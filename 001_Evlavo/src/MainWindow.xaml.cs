@@ -188,13 +188,12 @@ namespace Evlavo
             else
             {
                 txtmsg.Text = "Internet Not Connected";
-                var res2 = MessageBox.Show("Internet Not Connected", "EvlavoClient", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+                MessageBox.Show("Internet Not Connected", "EvlavoClient", MessageBoxButton.OK, MessageBoxImage.Asterisk);
                 return;
             }
 
             blink_msg.Start();
 
-            var dd = string.Empty;
             bool Bflag = false;
             int count = 0;
             // Tries the address lookup at most 3 times. count reaches 3 only when every attempt
@@ -209,7 +208,7 @@ namespace Evlavo
             } while (Bflag == false);
             if (count == 3)
             {
-                var result = MessageBox.Show("Could Not Get Address", "EvlavoClient", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+                MessageBox.Show("Could Not Get Address", "EvlavoClient", MessageBoxButton.OK, MessageBoxImage.Asterisk);
                 OnClose();
             }
         }

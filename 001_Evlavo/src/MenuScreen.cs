@@ -505,7 +505,6 @@ namespace Evlavo
         private string GetBalance()
         {
             string strmsg = string.Empty;
-            string sss = string.Empty;
             Service1Client clnt = new Service1Client();
             try
             {
