@@ -424,7 +424,7 @@ namespace Evlavo
             // Full bet hover runs only while bets are unsent, time is above 10 seconds, the wheels
             // are still, and no win is pending. Once bets are sent, only the triple tabs still
             // react.
-            if (!g_bBetDataToServer && !g_bBetTimeOver && !flagwheelrotation && g_iMainTime > 10 && g_iWinPoints == 0)
+            if (!g_bBetDataToServer && !g_bBetTimeOver && !flagwheelrotation && g_iMainTime > BETTIME_OVER && g_iWinPoints == 0)
             {
                 if (position.X >= SingleBet_X[0] && position.X <= SingleBet_X[9] + SingleBet_W && position.Y >= SingleBet_Y && position.Y <= SingleBet_Y + SingleBet_H)
                 {
@@ -457,7 +457,7 @@ namespace Evlavo
                     btnExitGlow.Visibility = Visibility.Visible;
                 }
             }
-            else if (!g_bBetTimeOver && !flagwheelrotation && g_iMainTime > 10 && g_iWinPoints == 0)
+            else if (!g_bBetTimeOver && !flagwheelrotation && g_iMainTime > BETTIME_OVER && g_iWinPoints == 0)
             {
                 if (position.X >= TripleTab_X[0] && position.X <= TripleTab_X[9] + TripleTab_W && position.Y >= TripleTab_Y && position.Y <= TripleTab_Y + TripleTab_H)
                 {
@@ -564,7 +564,7 @@ namespace Evlavo
             {
                 UpdateTakeButton();
             }
-            else if (e.Key == Key.Return && !g_bBetDataToServer && !g_bBetTimeOver && !flagwheelrotation && g_iMainTime > 10 && g_iWinPoints == 0)
+            else if (e.Key == Key.Return && !g_bBetDataToServer && !g_bBetTimeOver && !flagwheelrotation && g_iMainTime > BETTIME_OVER && g_iWinPoints == 0)
             {
                 funBetOk();
 
@@ -778,7 +778,7 @@ namespace Evlavo
                 }
                 // At 10 seconds left betting closes. No bet clears the old data. A total below
                 // MIN_BET is wiped with a message, and any other total is sent through funBetOk.
-                if (g_iMainTime == 10)
+                if (g_iMainTime == BETTIME_OVER)
                 {
    
                     g_bBetTimeOver = true;

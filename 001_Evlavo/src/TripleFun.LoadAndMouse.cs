@@ -95,7 +95,7 @@ namespace Evlavo
 
             // Bets, coins, Bet, repeat and Cancel answer only while the round is open, the same
             // rule as the hover in TripleFun_MouseMove and the Enter key.
-            if (!g_bBetDataToServer && !g_bBetTimeOver && !flagwheelrotation && g_iMainTime > 10 && g_iWinPoints == 0)
+            if (!g_bBetDataToServer && !g_bBetTimeOver && !flagwheelrotation && g_iMainTime > BETTIME_OVER && g_iWinPoints == 0)
             {
                 if (X_cord >= SingleBet_X[0] && X_cord <= SingleBet_X[9] + SingleBet_W && Y_cord >= SingleBet_Y && Y_cord <= SingleBet_Y + SingleBet_H)
                     MouseLBDownOnSingleBet(X_cord, Y_cord);
@@ -120,7 +120,7 @@ namespace Evlavo
                 if (OnButton(CancelButton_X, Button_Y))
                     CancelBetFunction();
             }
-            if (!g_bBetTimeOver && !flagwheelrotation && g_iMainTime > 10 && g_iWinPoints == 0 &&
+            if (!g_bBetTimeOver && !flagwheelrotation && g_iMainTime > BETTIME_OVER && g_iWinPoints == 0 &&
                 X_cord >= TripleTab_X[0] && X_cord <= TripleTab_X[9] + TripleTab_W && Y_cord >= TripleTab_Y && Y_cord <= TripleTab_Y + TripleTab_H)
                 MouseLBDownTripleBetTab(X_cord, Y_cord);
             if (OnButton(TakeButton_X, TakeButton_Y))

@@ -868,8 +868,8 @@ namespace Evlavo
 
             // Betting is closed for the last ten seconds and for a time of zero or less. It is
             // open only while more than ten seconds remain.
-            if (g_iMainTime > 0 && g_iMainTime <= 10) g_bBetTimeOver = true;
-            else if (g_iMainTime > 10) g_bBetTimeOver = false;
+            if (g_iMainTime > 0 && g_iMainTime <= BETTIME_OVER) g_bBetTimeOver = true;
+            else if (g_iMainTime > BETTIME_OVER) g_bBetTimeOver = false;
             else g_bBetTimeOver = true;
         }
         #endregion

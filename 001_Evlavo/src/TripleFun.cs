@@ -40,7 +40,7 @@ namespace Evlavo {
                                 && ((this.g_dCreditPoints > this.g_dMinCreditPoints) 
                                 && ((this.g_bBetTimeOver != true) 
                                 && ((this.flagwheelrotation != true) 
-                                && (this.g_iMainTime > 10))))))) {
+                                && (this.g_iMainTime > BETTIME_OVER))))))) {
                         // The cell, the total bet and the credit move together by the same amount.
                         // Together with the screen updates below, this keeps g_iTotalBet equal to
                         // the coins taken from credit in this round.
@@ -103,7 +103,7 @@ namespace Evlavo {
                                 && ((this.g_dCreditPoints > this.g_dMinCreditPoints) 
                                 && ((this.g_bBetTimeOver != true) 
                                 && ((this.flagwheelrotation != true) 
-                                && (this.g_iMainTime > 10))))))) {
+                                && (this.g_iMainTime > BETTIME_OVER))))))) {
                         this.TripleBet_1[i, j] = (this.TripleBet_1[i, j] + this.SelectedCoinValue);
                         this.g_iTotalBet = (this.g_iTotalBet + this.SelectedCoinValue);
                         this.g_dCreditPoints = (this.g_dCreditPoints - this.SelectedCoinValue);
@@ -147,7 +147,7 @@ namespace Evlavo {
                                 && ((this.g_dCreditPoints > this.g_dMinCreditPoints) 
                                 && ((this.g_bBetTimeOver != true) 
                                 && ((this.flagwheelrotation != true) 
-                                && (this.g_iMainTime > 10))))))) {
+                                && (this.g_iMainTime > BETTIME_OVER))))))) {
                         this.TripleBet_2[i, j] = (this.TripleBet_2[i, j] + this.SelectedCoinValue);
                         this.g_iTotalBet = (this.g_iTotalBet + this.SelectedCoinValue);
                         this.g_dCreditPoints = (this.g_dCreditPoints - this.SelectedCoinValue);
@@ -191,7 +191,7 @@ namespace Evlavo {
                                 && ((this.g_dCreditPoints > this.g_dMinCreditPoints) 
                                 && ((this.g_bBetTimeOver != true) 
                                 && ((this.flagwheelrotation != true) 
-                                && (this.g_iMainTime > 10))))))) {
+                                && (this.g_iMainTime > BETTIME_OVER))))))) {
                         this.TripleBet_3[i, j] = (this.TripleBet_3[i, j] + this.SelectedCoinValue);
                         this.g_iTotalBet = (this.g_iTotalBet + this.SelectedCoinValue);
                         this.g_dCreditPoints = (this.g_dCreditPoints - this.SelectedCoinValue);
@@ -235,7 +235,7 @@ namespace Evlavo {
                                 && ((this.g_dCreditPoints > this.g_dMinCreditPoints) 
                                 && ((this.g_bBetTimeOver != true) 
                                 && ((this.flagwheelrotation != true) 
-                                && (this.g_iMainTime > 10))))))) {
+                                && (this.g_iMainTime > BETTIME_OVER))))))) {
                         this.TripleBet_4[i, j] = (this.TripleBet_4[i, j] + this.SelectedCoinValue);
                         this.g_iTotalBet = (this.g_iTotalBet + this.SelectedCoinValue);
                         this.g_dCreditPoints = (this.g_dCreditPoints - this.SelectedCoinValue);
@@ -279,7 +279,7 @@ namespace Evlavo {
                                 && ((this.g_dCreditPoints > this.g_dMinCreditPoints) 
                                 && ((this.g_bBetTimeOver != true) 
                                 && ((this.flagwheelrotation != true) 
-                                && (this.g_iMainTime > 10))))))) {
+                                && (this.g_iMainTime > BETTIME_OVER))))))) {
                         this.TripleBet_5[i, j] = (this.TripleBet_5[i, j] + this.SelectedCoinValue);
                         this.g_iTotalBet = (this.g_iTotalBet + this.SelectedCoinValue);
                         this.g_dCreditPoints = (this.g_dCreditPoints - this.SelectedCoinValue);
@@ -323,7 +323,7 @@ namespace Evlavo {
                                 && ((this.g_dCreditPoints > this.g_dMinCreditPoints) 
                                 && ((this.g_bBetTimeOver != true) 
                                 && ((this.flagwheelrotation != true) 
-                                && (this.g_iMainTime > 10))))))) {
+                                && (this.g_iMainTime > BETTIME_OVER))))))) {
                         this.TripleBet_6[i, j] = (this.TripleBet_6[i, j] + this.SelectedCoinValue);
                         this.g_iTotalBet = (this.g_iTotalBet + this.SelectedCoinValue);
                         this.g_dCreditPoints = (this.g_dCreditPoints - this.SelectedCoinValue);
@@ -367,7 +367,7 @@ namespace Evlavo {
                                 && ((this.g_dCreditPoints > this.g_dMinCreditPoints) 
                                 && ((this.g_bBetTimeOver != true) 
                                 && ((this.flagwheelrotation != true) 
-                                && (this.g_iMainTime > 10))))))) {
+                                && (this.g_iMainTime > BETTIME_OVER))))))) {
                         this.TripleBet_7[i, j] = (this.TripleBet_7[i, j] + this.SelectedCoinValue);
                         this.g_iTotalBet = (this.g_iTotalBet + this.SelectedCoinValue);
                         this.g_dCreditPoints = (this.g_dCreditPoints - this.SelectedCoinValue);
@@ -411,7 +411,7 @@ namespace Evlavo {
                                 && ((this.g_dCreditPoints > this.g_dMinCreditPoints) 
                                 && ((this.g_bBetTimeOver != true) 
                                 && ((this.flagwheelrotation != true) 
-                                && (this.g_iMainTime > 10))))))) {
+                                && (this.g_iMainTime > BETTIME_OVER))))))) {
                         this.TripleBet_8[i, j] = (this.TripleBet_8[i, j] + this.SelectedCoinValue);
                         this.g_iTotalBet = (this.g_iTotalBet + this.SelectedCoinValue);
                         this.g_dCreditPoints = (this.g_dCreditPoints - this.SelectedCoinValue);
@@ -455,7 +455,7 @@ namespace Evlavo {
                                 && ((this.g_dCreditPoints > this.g_dMinCreditPoints) 
                                 && ((this.g_bBetTimeOver != true) 
                                 && ((this.flagwheelrotation != true) 
-                                && (this.g_iMainTime > 10))))))) {
+                                && (this.g_iMainTime > BETTIME_OVER))))))) {
                         this.TripleBet_9[i, j] = (this.TripleBet_9[i, j] + this.SelectedCoinValue);
                         this.g_iTotalBet = (this.g_iTotalBet + this.SelectedCoinValue);
                         this.g_dCreditPoints = (this.g_dCreditPoints - this.SelectedCoinValue);
@@ -661,7 +661,7 @@ namespace Evlavo {
                             && ((this.g_dCreditPoints > this.g_dMinCreditPoints) 
                             && ((this.g_bBetTimeOver != true) 
                             && ((this.flagwheelrotation != true) 
-                            && (this.g_iMainTime > 10))))))) {
+                            && (this.g_iMainTime > BETTIME_OVER))))))) {
                     this.DoubleBet[i, j] = (this.DoubleBet[i, j] + this.SelectedCoinValue);
                     this.g_iTotalBet = (this.g_iTotalBet + this.SelectedCoinValue);
                     this.g_dCreditPoints = (this.g_dCreditPoints - this.SelectedCoinValue);
@@ -741,7 +741,7 @@ namespace Evlavo {
                                 && ((this.g_dCreditPoints > this.g_dMinCreditPoints) 
                                 && ((this.g_bBetTimeOver != true) 
                                 && ((this.flagwheelrotation != true) 
-                                && (this.g_iMainTime > 10))))))) {
+                                && (this.g_iMainTime > BETTIME_OVER))))))) {
                         this.SingleBet[i] = (this.SingleBet[i] + this.SelectedCoinValue);
                         this.g_iTotalBet = (this.g_iTotalBet + this.SelectedCoinValue);
                         this.g_dCreditPoints = (this.g_dCreditPoints - this.SelectedCoinValue);
@@ -852,7 +852,7 @@ namespace Evlavo {
                             && ((this.g_bBetDataToServer != true) 
                             && ((this.g_bBetTimeOver != true) 
                             && ((this.flagwheelrotation != true) 
-                            && (this.g_iMainTime > 10))))))))) {
+                            && (this.g_iMainTime > BETTIME_OVER))))))))) {
                     this.g_iBetPosition = 1;
                     this.Timer_Bet.Start();
                 }
@@ -879,7 +879,7 @@ namespace Evlavo {
                         // bets.
                         if (((this.g_bBetDataToServer != true) 
                                     && ((this.g_bBetTimeOver != true) 
-                                    && (this.g_iMainTime > 10)))) {
+                                    && (this.g_iMainTime > BETTIME_OVER)))) {
                             this.g_iBetPosition = 2;
                             this.Timer_Bet.Start();
                         }
@@ -893,7 +893,7 @@ namespace Evlavo {
                                     + this.DoubleBetRow_H))))))) {
                             if (((this.g_bBetDataToServer != true) 
                                         && ((this.g_bBetTimeOver != true) 
-                                        && (this.g_iMainTime > 10)))) {
+                                        && (this.g_iMainTime > BETTIME_OVER)))) {
                                 this.g_iBetPosition = 21;
                                 this.Timer_Bet.Start();
                             }
@@ -905,7 +905,7 @@ namespace Evlavo {
                                         && ((Y <= (this.DoubleBetColumn_Y + this.DoubleBetColumn_H)) 
                                         && ((this.g_bBetDataToServer != true) 
                                         && ((this.g_bBetTimeOver != true) 
-                                        && (this.g_iMainTime > 10))))))))) {
+                                        && (this.g_iMainTime > BETTIME_OVER))))))))) {
                                 this.g_iBetPosition = 22;
                                 this.Timer_Bet.Start();
                             }
@@ -930,7 +930,7 @@ namespace Evlavo {
                                 + this.TripleBet_H))))))) {
                         if (((this.g_bBetDataToServer != true) 
                                     && ((this.g_bBetTimeOver != true) 
-                                    && (this.g_iMainTime > 10)))) {
+                                    && (this.g_iMainTime > BETTIME_OVER)))) {
                             this.g_iBetPosition = 3;
                             this.Timer_Bet.Start();
                         }
@@ -943,7 +943,7 @@ namespace Evlavo {
                                     + this.TripleBetRow_H))))))) {
                             if (((this.g_bBetDataToServer != true) 
                                         && ((this.g_bBetTimeOver != true) 
-                                        && (this.g_iMainTime > 10)))) {
+                                        && (this.g_iMainTime > BETTIME_OVER)))) {
                                 this.g_iBetPosition = 31;
                                 this.Timer_Bet.Start();
                             }
@@ -955,7 +955,7 @@ namespace Evlavo {
                                         && ((Y <= (this.TripleBetColumn_Y + this.TripleBetColumn_H)) 
                                         && ((this.g_bBetDataToServer != true) 
                                         && ((this.g_bBetTimeOver != true) 
-                                        && (this.g_iMainTime > 10))))))))) {
+                                        && (this.g_iMainTime > BETTIME_OVER))))))))) {
                                 this.g_iBetPosition = 32;
                                 this.Timer_Bet.Start();
                             }
