@@ -841,7 +841,7 @@ namespace Evlavo
             int trytimes = 0;
 
             // Retry rules: an "ERROR" reply is retried up to 10 more times, sleeping
-            // MAX_DOUBLE_BET milliseconds between tries. A thrown call is retried at once, with no
+            // a second between tries. A thrown call is retried at once, with no
             // sleep, up to 3 more times. Either limit ends the loop with retVal left as "ERROR".
             while (true)
             {
@@ -861,7 +861,7 @@ namespace Evlavo
                             }
                             else
                             {
-                                Thread.Sleep(MAX_DOUBLE_BET);
+                                Thread.Sleep(1000);
                             }
                         }
                         else
