@@ -257,7 +257,14 @@ namespace Evlavo
                 this.timer_ptmsg.Start();
                 return false;
             }
-            int num = Convert.ToInt32(this.txtamt.Text);
+            int num;
+            if (!int.TryParse(this.txtamt.Text, out num))
+            {
+                this.Ptrmsg.Text = "Points Not Proper";
+                this.txtamt.Text = string.Empty;
+                this.timer_ptmsg.Start();
+                return false;
+            }
             if (num == 0)
             {
                 this.Ptrmsg.Text = "Zero Points not allowed";
