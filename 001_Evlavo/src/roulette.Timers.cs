@@ -93,8 +93,10 @@ namespace Evlavo
             }
             catch (Exception ex)
             {
+                // The server has not stored the round: the menu's logout waits for an update it acknowledges.
+                ClassSession.Gameexit = false;
             }
-            finally { try { obj.Close(); } catch { obj.Abort(); } ClassSession.Gameexit = true; }
+            finally { try { obj.Close(); } catch { obj.Abort(); } }
         }
         private void UpdateCancelButton()
         {
