@@ -169,7 +169,7 @@ namespace Evlavo
                     smtp.Host = "smtp.gmail.com";
                     smtp.Port = 587;
                     smtp.EnableSsl = true;
-                    smtp.Credentials = new NetworkCredential("sender@mail.example", "<SMTP_PASSWORD>");
+                    smtp.Credentials = new NetworkCredential("sender@mail.example", System.Configuration.ConfigurationManager.AppSettings["SmtpPassword"]);
 
                     MailMessage newMsg = new MailMessage();
 
